@@ -286,6 +286,32 @@ namespace Frost_Controls
         }
 
 
+        /// <summary>
+        /// The number in the text, as Frost_Math.Val gives it.
+        /// </summary>
+        public static double Val(this string input)
+        {
+            return Frost_Math.Val(input);
+        }
+
+        /// <summary>
+        /// The digit's number, as Frost_Math.Val gives it.
+        /// </summary>
+        public static double Val(this char input)
+        {
+            return Frost_Math.Val(input);
+        }
+
+        public static string URLEncode(this string input)
+        {
+            return Frost_HTTP.URLEncode(input);
+        }
+
+        public static string URLDecode(this string input)
+        {
+            return Frost_HTTP.URLDecode(input);
+        }
+
         public enum TruncateModes { Letters, Words };
         public enum TruncateSides { Left, Right, Both };
     }
