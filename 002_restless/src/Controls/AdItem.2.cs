@@ -6,7 +6,7 @@ namespace restless.Controls
     /// One ad entry: its caption, target link, banner image, logo and caption color, all
     /// replaceable after construction.
     /// </summary>
-    public class AdItem
+    public partial class AdItem
     {
 
         public AdItem(string info, string link, Image image, Image logo, Color infoColor)

@@ -6,7 +6,7 @@ namespace restless.Controls
     /// Constructor arguments are stored as given without checks, and the setters stay public, so
     /// any part can be replaced later.
     /// </summary>
-    public class AdItem
+    public partial class AdItem
     {
         //constructor ensures that each AdItem must contain all components
         public AdItem (string title, string link, Bitmap image, Bitmap icon, Color colour)
