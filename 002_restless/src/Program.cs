@@ -17,9 +17,9 @@ namespace restless
             bool endswitch = false; //whether to allow the main form to open at the end, or just kill all processes
             Process proc = Process.GetCurrentProcess();
             Process[] procs = Process.GetProcessesByName("restless");
-            // If another copy is running, this copy's own arguments are dropped for show, so it
-            // kills the older copies and then opens its own window.
-            if (procs.Length > 1) //if other processes exist (the list includes the current process)
+            // If another copy is running, this copy's own arguments other than end are dropped for
+            // show, so it kills the older copies and then opens its own window.
+            if (procs.Length > 1 && Array.IndexOf(args, "end") < 0) //if other processes exist (the list includes the current process)
                 args = new string[] { "show" }; //if other processes exist, only allow showing
             else
                 if (args.Length == 0) //if no arguments specified in command line
