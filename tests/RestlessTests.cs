@@ -29,5 +29,18 @@ namespace Tests
                 Assert.Equal(1, form.Opacity);
             });
         }
+
+        [Fact]
+        public void ReadValueReadsTheIniFileOrGivesTheDefault()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "[Timer]\nwait=5000\ninterval=60000\n\n[Window]\nstate=minimised\n");
+            Assert.Equal("60000", main.ReadValue("Timer", "interval", path, "3000"));
+            Assert.Equal("minimised", main.ReadValue("Window", "state", path, "normal"));
+            Assert.Equal("3000", main.ReadValue("Timer", "missing", path, "3000"));
+            Assert.Equal("normal", main.ReadValue("Nowhere", "state", path, "normal"));
+            Assert.Equal("600", main.ReadValue("Timer", "interval", path, "", 4));
+            File.Delete(path);
+        }
     }
 }

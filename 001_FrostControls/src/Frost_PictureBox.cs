@@ -22,7 +22,7 @@ namespace Frost_Controls
         /// </summary>
         public Bitmap CaptureWindow(Form form)
         {
-            return Capture(form.Bounds);
+            return CaptureArea(form.Bounds);
         }
 
         /// <summary>
@@ -30,10 +30,10 @@ namespace Frost_Controls
         /// </summary>
         public Bitmap CaptureScreen()
         {
-            return Capture(Screen.PrimaryScreen.Bounds);
+            return CaptureArea(Screen.PrimaryScreen.Bounds);
         }
 
-        private static Bitmap Capture(Rectangle area)
+        private static Bitmap CaptureArea(Rectangle area)
         {
             Bitmap bmp = new Bitmap(Math.Max(1, area.Width), Math.Max(1, area.Height));
             using (Graphics g = Graphics.FromImage(bmp))
