@@ -299,6 +299,20 @@ namespace Frost_Controls
             tmr.Tick += Tmr_Elapsed;
         }
 
+        bool loaded = false;
+
+        /// <summary>
+        /// Load is raised once, when the form is first shown, as the forms built on this one
+        /// expect. Mono raises it again each time the handle is recreated (a change of
+        /// ShowInTaskbar does that), which would rerun their start-up.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            if (loaded) return;
+            loaded = true;
+            base.OnLoad(e);
+        }
+
         void Frost_Frame_Shown(object sender, EventArgs e)
         {
             if (this.DesignMode == true)
