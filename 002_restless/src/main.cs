@@ -96,8 +96,9 @@ namespace restless
             WindowState = windowState.Equals("normal") ? FormWindowState.Normal : FormWindowState.Minimized;
             ShowInTaskbar = windowState.Equals("normal");
 
-            // Minimised mode places the form above the screen, fully off view.
-            if(!ShowInTaskbar) Top = -Height;
+            // Minimised mode places the form above the screen, fully off view; a manual start
+            // position keeps it there when the form is shown.
+            if(!ShowInTaskbar) { StartPosition = FormStartPosition.Manual; Top = -Height; }
 
             #region Auto-start config
             if(File.Exists(autoStartPath + "/restless.bat"))
