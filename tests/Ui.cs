@@ -19,10 +19,21 @@ namespace Tests
 
         static Ui()
         {
-            Thread thread = new Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) a(); });
+            Thread thread = new Thread(() => { Application.ThreadException += Failed; foreach (Action a in work.GetConsumingEnumerable()) a(); });
             thread.IsBackground = true;
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
+        }
+
+        static Exception failure;
+
+        /// <summary>
+        /// An exception in an event handler fails the test. Mouse messages that reach a window
+        /// a finished test has disposed are let go.
+        /// </summary>
+        static void Failed(object sender, ThreadExceptionEventArgs e)
+        {
+            if (!(e.Exception is ObjectDisposedException)) failure = e.Exception;
         }
 
         public static void Run(Action action)
@@ -32,7 +43,8 @@ namespace Tests
             {
                 work.Add(() =>
                 {
-                    try { action(); }
+                    failure = null;
+                    try { action(); error = failure; }
                     catch (Exception e) { error = e; }
                     finally
                     {
