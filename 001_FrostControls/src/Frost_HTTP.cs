@@ -52,7 +52,7 @@ namespace Frost_Controls
                         if ((start && separator.Contains(command[i].ToString())) || ((start && i == command.Length - 1)))
                         {
                             start = false;
-                            if (i == command.Length - 1)
+                            if (i == command.Length - 1 && !separator.Contains(command[i].ToString()))
                             {
                                 if (!values_for_replace.Contains(buffer + command[i].ToString()))
                                     values_for_replace.Add(buffer + command[i].ToString());
@@ -60,7 +60,7 @@ namespace Frost_Controls
                             else
                             {
                                 if (!values_for_replace.Contains(buffer))
-                                    values_for_replace.Add(buffer + command[i].ToString());
+                                    values_for_replace.Add(buffer);
                             }
                             buffer = "";
                         }
@@ -148,7 +148,7 @@ namespace Frost_Controls
                         if ((start && separator.Contains(command[i].ToString())) || ((start && i == command.Length - 1)))
                         {
                             start = false;
-                            if (i == command.Length - 1)
+                            if (i == command.Length - 1 && !separator.Contains(command[i].ToString()))
                             {
                                 if (!values_for_replace.Contains(buffer + command[i].ToString()))
                                     values_for_replace.Add(buffer + command[i].ToString());
@@ -156,7 +156,7 @@ namespace Frost_Controls
                             else
                             {
                                 if (!values_for_replace.Contains(buffer))
-                                    values_for_replace.Add(buffer + command[i].ToString());
+                                    values_for_replace.Add(buffer);
                             }
                             buffer = "";
                         }
