@@ -575,7 +575,7 @@ namespace Frost_Controls
         void bg_Closing(object sender, EventArgs e)
         {
             opa_up = false;
-            opa_val = 1;
+            opa_val = MaximumOpa;
             tmr.Start();
             while (tmr.Enabled == true)
             {
@@ -589,22 +589,22 @@ namespace Frost_Controls
         double opa_val = 1;
 
         /// <summary>
-        /// Steps opacity by 0.1 toward 1 or 0, clamps it there and stops the timer at the end.
-        /// Adding 0.1 ten times lands just below 1, hence 11 ticks rather than 10.
+        /// Steps opacity by 0.1 toward the maximum opacity or 0, clamps it there and stops the
+        /// timer at the end.
         /// </summary>
         void Tmr_Elapsed(object sender, EventArgs e)
         {
             if (opa_up)
             {
                 opa_val += 0.1;
-                if (opa_val >= 1) opa_val = 1;
+                if (opa_val >= MaximumOpa) opa_val = MaximumOpa;
             }
             else
             {
                 opa_val -= 0.1;
                 if (opa_val <= 0) opa_val = 0;
             }
-            if ((opa_val >= 1 && opa_up == true) || (opa_val <= 0 && opa_up == false))
+            if ((opa_val >= MaximumOpa && opa_up == true) || (opa_val <= 0 && opa_up == false))
             {
                 tmr.Stop();
             }
