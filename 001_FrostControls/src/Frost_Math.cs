@@ -135,7 +135,7 @@ namespace Frost_Controls
             /// </summary>
             public List<object> Permutate(String inputString, int k)
             {
-                if (Values.Count==0)
+                if (elementLevel == -1)
                 {
                     char[] inputSet_Local = inputString.ToCharArray();
                     Array.Resize<int>(ref permutationValue, inputSet_Local.Length);
