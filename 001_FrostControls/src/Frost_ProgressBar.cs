@@ -29,6 +29,7 @@ namespace Frost_Controls
         public Frost_ProgressBar()
         {
             InitializeComponent();
+            ProgressColour = Color.DodgerBlue;
 
             // this is the private event handler that handles
             // if the ValueChanged gets called. Only used

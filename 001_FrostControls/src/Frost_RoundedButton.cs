@@ -39,6 +39,8 @@ namespace Frost_Controls
         {
             InitializeComponent();
             DoubleBuffered = true;
+            PaintColour = ButtonColour;
+            PaintBorderColour = BorderColour;
             ButtonMouseOver = false;
             ButtonMouseDown = false;
         }
@@ -329,8 +331,8 @@ namespace Frost_Controls
 
         private void Frost_Button_Base_EnabledChanged(object sender, EventArgs e)
         {
-            // These are the only places the paint colours are reset from the stored colours, apart
-            // from the property setters.
+            // Here, in the constructor and in the property setters the paint colours are reset from
+            // the stored colours.
             if (Enabled)
             {
                 PaintColour = ButtonColour;
