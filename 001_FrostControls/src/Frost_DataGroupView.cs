@@ -71,10 +71,16 @@ namespace Frost_Controls
             this.Merge();
             readyToMerge = true;
         }
+        /// <summary>
+        /// The merged cells are drawn on the graphics being painted, so double buffering keeps
+        /// them instead of covering them.
+        /// </summary>
+        Graphics paintGraphics;
         private void dataGridView_Paint(object sender, PaintEventArgs e)
         {
+            paintGraphics = e.Graphics;
             if (readyToMerge) Merge();
-
+            paintGraphics = null;
         }
 
         internal void Merge()
@@ -111,7 +117,7 @@ namespace Frost_Controls
                 this.MergeCells(RowsId[0], RowsId[1], this.Columns[0].Index, (this.isSelectedCell(RowsId, this.Columns[0].Index)) ? true : false);
                 RowsId[0] = -1;
             }
-            for (Int32 j = 1; j < dataTable.Columns.Count - 1; j++)
+            for (Int32 j = 1; j < dataTable.Columns.Count; j++)
             {
                 for (Int32 i = 0; i < dataTable.Rows.Count - 1; i++)
                 {
@@ -169,7 +175,7 @@ namespace Frost_Controls
         }
         private void MergeCells(Int32 RowId1, Int32 RowId2, Int32 Column, bool isSelected)
         {
-            Graphics gfx = this.CreateGraphics();
+            Graphics gfx = paintGraphics ?? this.CreateGraphics();
             Pen p = new Pen(this.GridColor);
             Rectangle r1 = this.GetCellDisplayRectangle(Column, RowId1, true);
             Rectangle r2 = this.GetCellDisplayRectangle(Column, RowId2, true);
