@@ -285,13 +285,22 @@ namespace Tests
                 DataTable table = new DataTable();
                 table.Columns.Add("group");
                 table.Columns.Add("item");
-                table.Rows.Add("A", "x");
-                table.Rows.Add("A", "y");
-                table.Rows.Add("A", "z");
-                table.Rows.Add("B", "w");
+                table.Columns.Add("qty");
+                table.Rows.Add("A", "x", "3");
+                table.Rows.Add("A", "y", "3");
+                table.Rows.Add("B", "z", "3");
                 grid.DataSource = table;
                 Ui.Pump(300);
-                Assert.Equal(new[] { "0;1;2" }, Ui.Field<List<string>>(grid, "MergedRowsInFirstColumn").Distinct());
+                Color line = grid.GridColor;
+                // Between the first two rows, the line is covered where the cells are merged.
+                Func<int, Color> border = column =>
+                {
+                    Rectangle cell = grid.GetCellDisplayRectangle(column, 0, false);
+                    return Pixel(grid, cell.Left + 2, cell.Bottom - 1);
+                };
+                Assert.NotEqual(line.ToArgb(), border(0).ToArgb());
+                Assert.Equal(line.ToArgb(), border(1).ToArgb());
+                Assert.NotEqual(line.ToArgb(), border(2).ToArgb());
             });
         }
 
