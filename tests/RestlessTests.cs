@@ -223,12 +223,18 @@ namespace Tests
         }
 
         [Fact]
-        public void TitleBarMinimiseHidesAndCloseEnds()
+        public void TitleBarDragsMinimisesAndCloses()
         {
             Ui.Run(() =>
             {
                 main form = Open();
                 Frost_TitleBar bar = Find<Frost_TitleBar>(form, "frost_Panel1");
+                Point start = form.Location;
+                Cursor.Position = new Point(form.Left + 100, form.Top + 10);
+                Ui.Call(bar, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 100, 10, 0));
+                Cursor.Position = new Point(form.Left + 130, form.Top + 50);
+                Ui.Call(bar, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 130, 50, 0));
+                Assert.Equal(new Point(start.X + 30, start.Y + 40), form.Location);
                 Click(bar.Controls.Cast<Control>().Single(c => c.Text == "_"));
                 Assert.Equal(0, form.Opacity);
                 Assert.Equal(-form.Height, form.Top);
@@ -281,7 +287,12 @@ namespace Tests
             {
                 main form = Open();
                 Find<Frost_TabControl>(form, "tabControl1").SelectedIndex = 3;
-                Click(Find<Frost_Label>(form, "frost_Label6"));
+                Frost_Label link = Find<Frost_Label>(form, "frost_Label6");
+                Ui.Call(link, "OnMouseEnter", EventArgs.Empty);
+                Assert.Equal(Color.Blue, link.ForeColor);
+                Ui.Call(link, "OnMouseLeave", EventArgs.Empty);
+                Assert.Equal(Color.DodgerBlue, link.ForeColor);
+                Click(link);
                 Assert.Equal("https://www.vendor.example\n", Opened());
             });
         }
