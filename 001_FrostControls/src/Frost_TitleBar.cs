@@ -31,13 +31,13 @@ namespace Frost_Controls
             lblTitle.Dock = DockStyle.Fill;
             lblTitle.TextAlign = ContentAlignment.MiddleLeft;
             lblTitle.Font = new Font("Calibri", 10F);
-            Button(btnMinimise, "_", (s, e) => Minimised?.Invoke(this, e));
-            Button(btnMaximise, "□", (s, e) =>
+            SetUpButton(btnMinimise, "_", (s, e) => Minimised?.Invoke(this, e));
+            SetUpButton(btnMaximise, "□", (s, e) =>
             {
                 Form form = FindForm();
                 form.WindowState = form.WindowState == FormWindowState.Maximized ? FormWindowState.Normal : FormWindowState.Maximized;
             });
-            Button(btnClose, "X", (s, e) => FindForm().Close());
+            SetUpButton(btnClose, "X", (s, e) => FindForm().Close());
             Controls.Add(lblTitle);
             Controls.Add(pctLogo);
             Controls.Add(btnMinimise);
@@ -50,7 +50,7 @@ namespace Frost_Controls
             }
         }
 
-        private void Button(Frost_Label button, string text, EventHandler click)
+        private void SetUpButton(Frost_Label button, string text, EventHandler click)
         {
             button.Dock = DockStyle.Right;
             button.Width = 27;
