@@ -133,6 +133,8 @@ namespace PhpEndpoint
         static List<string> Pieces(string field)
         {
             List<string> pieces = new List<string>();
+            string[] restrictors = Restrictors();
+            string key = KeyOf(new Frost_Cryptography().Encrypt(Separator, Frost_HTTP.Key).Replace("\n", ""), restrictors);
             for (int start = 0; start < field.Length;)
             {
                 string text = null;
@@ -140,7 +142,7 @@ namespace PhpEndpoint
                 for (; start + length <= field.Length; length += 16)
                 {
                     text = Decode(field.Substring(start, length));
-                    if (text.EndsWith(Separator) && (start + length == field.Length || StartsPiece(field, start + length))) break;
+                    if (text.EndsWith(Separator) && (start + length == field.Length || KeyOf(field.Substring(start + length), restrictors) == key)) break;
                     text = null;
                 }
                 if (text == null) throw new FormatException("A piece of the field cannot be read.");
@@ -169,17 +171,11 @@ namespace PhpEndpoint
         }
 
         /// <summary>
-        /// True when an encoded text starts at start: its first 17 elements, the key and a space,
-        /// decode as they do in a text encoded here.
+        /// The first 17 elements of an encoded text decoded: the key and a space where a text
+        /// starts.
         /// </summary>
-        static bool StartsPiece(string field, int start)
+        static string KeyOf(string encoded, string[] restrictors)
         {
-            return KeyOf(field.Substring(start)) == KeyOf(new Frost_Cryptography().Encrypt(Separator, Frost_HTTP.Key).Replace("\n", ""));
-        }
-
-        static string KeyOf(string encoded)
-        {
-            string[] restrictors = Restrictors();
             string body = HttpUtility.UrlDecode(encoded.TrimStart("0123456789".ToCharArray()));
             foreach (string restrictor in restrictors) body = body.Replace(restrictor, " ");
             string[] elements = body.Split(' ');
