@@ -128,11 +128,14 @@ namespace Tests
                 Click(start);
                 Assert.Equal("Stop", start.Text);
                 Assert.Equal("ON", status.Text);
-                Assert.True(Ui.Pump(5000, () => Cursor.Position != new Point(300, 300)));
+                Assert.True(Ui.Pump(5000, () => Cursor.Position != new Point(300, 300)), "no glide: " + status.Text);
                 Assert.Equal("300", form.Controls.Find("statusStrip1", true).Cast<StatusStrip>().Single().Items["lblOldX"].Text);
-                // The user takes the mouse during the glide.
-                Cursor.Position = new Point(5, 5);
-                Assert.True(Ui.Pump(3000, () => status.Text == "MOVED" || status.Text == "WAIT"));
+                // The user takes the mouse during the glide and keeps it at 5, 5.
+                Assert.True(Ui.Pump(3000, () =>
+                {
+                    Cursor.Position = new Point(5, 5);
+                    return status.Text == "MOVED" || status.Text == "WAIT";
+                }), "not stopped: " + status.Text);
                 Click(start);
                 Assert.Equal("Start", start.Text);
                 Assert.Equal("OFF", status.Text);
