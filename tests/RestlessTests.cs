@@ -63,6 +63,11 @@ namespace Tests
             return form;
         }
 
+        static ToolStripItem Status(main form, string name)
+        {
+            return Find<StatusStrip>(form, "statusStrip1").Items[name];
+        }
+
         static void Click(Control control)
         {
             Ui.Call(control, "OnClick", EventArgs.Empty);
@@ -123,13 +128,13 @@ namespace Tests
             {
                 main form = Open("[Timer]\nwait=1000\ninterval=1000\n[Window]\nstate=normal");
                 Control start = Find<Frost_RoundedButton>(form, "btnStart");
-                ToolStripItem status = form.Controls.Find("statusStrip1", true).Cast<StatusStrip>().Single().Items["lblRest"];
+                ToolStripItem status = Status(form, "lblRest");
                 Cursor.Position = new Point(300, 300);
                 Click(start);
                 Assert.Equal("Stop", start.Text);
                 Assert.Equal("ON", status.Text);
                 Assert.True(Ui.Pump(5000, () => Cursor.Position != new Point(300, 300)), "no glide: " + status.Text);
-                Assert.Equal("300", form.Controls.Find("statusStrip1", true).Cast<StatusStrip>().Single().Items["lblOldX"].Text);
+                Assert.Equal("300", Status(form, "lblOldX").Text);
                 // The user takes the mouse during the glide and keeps it at 5, 5.
                 Assert.True(Ui.Pump(3000, () =>
                 {
@@ -199,7 +204,7 @@ namespace Tests
                 main form = Open();
                 Find<Frost_TabControl>(form, "tabControl1").SelectedIndex = 2;
                 Frost_RoundedButton button = Find<Frost_RoundedButton>(form, "button3");
-                ToolStripItem state = form.Controls.Find("statusStrip1", true).Cast<StatusStrip>().Single().Items["lblAutoStart"];
+                ToolStripItem state = Status(form, "lblAutoStart");
                 Assert.Equal("Auto-start Enabled!;", Answering(button.PerformClick));
                 Assert.Contains("restless.exe", File.ReadAllText(Path.Combine(startup, "restless.bat")));
                 Assert.Equal("ON", state.Text);
@@ -220,7 +225,7 @@ namespace Tests
             {
                 File.WriteAllText(Path.Combine(startup, "restless.bat"), "start");
                 main form = Open();
-                Assert.Equal("ON", form.Controls.Find("statusStrip1", true).Cast<StatusStrip>().Single().Items["lblAutoStart"].Text);
+                Assert.Equal("ON", Status(form, "lblAutoStart").Text);
                 Assert.Equal("Stop", Find<Frost_RoundedButton>(form, "btnStart").Text);
             });
         }
