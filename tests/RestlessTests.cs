@@ -249,7 +249,7 @@ namespace Tests
                 Assert.False(form.ShowInTaskbar);
                 Assert.False(form.IsDisposed);
                 Click(bar.Controls.Cast<Control>().Single(c => c.Text == "X"));
-                Assert.True(form.IsDisposed);
+                Assert.True(Ui.Pump(2000, () => form.IsDisposed));
             });
         }
 
@@ -308,13 +308,34 @@ namespace Tests
         [Fact]
         public void EndEndsTheRunningCopyAndOpensNothing()
         {
-            string script = "\"" + Path.Combine(root, "restless.sh") + "\"";
-            // The first copy runs apart from the test, as one started by the user does.
-            Process.Start(new ProcessStartInfo("bash", "-c '" + script + " > /dev/null 2>&1 &'") { UseShellExecute = false }).WaitForExit();
-            Assert.True(SpinWait.SpinUntil(() => Process.GetProcessesByName("restless").Length == 1, 20000));
+            string script = StartApart();
             Process end = Process.Start(new ProcessStartInfo("bash", script + " end") { UseShellExecute = false });
             Assert.True(end.WaitForExit(20000));
             Assert.True(SpinWait.SpinUntil(() => Process.GetProcessesByName("restless").Length == 0, 5000));
+        }
+
+        [Fact]
+        public void CloseWhileTheAdsSlideEndsTheProcess()
+        {
+            StartApart();
+            // restless opens centred and 321x296, then slides 50 px up; X is the title bar's right
+            // button. The ad panel grows in from about 1 s to 3 s after the window shows.
+            Rectangle screen = Screen.PrimaryScreen.Bounds;
+            string x = (screen.Width / 2 + 147) + " " + (screen.Height / 2 - 234);
+            Process click = Process.Start(new ProcessStartInfo("bash", "-c \"xdotool search --sync --onlyvisible --name '^restless$'; sleep 1.6; xdotool mousemove " + x + "; sleep 0.3; xdotool click 1\"") { UseShellExecute = false });
+            Assert.True(click.WaitForExit(20000));
+            Assert.True(SpinWait.SpinUntil(() => Process.GetProcessesByName("restless").Length == 0, 5000));
+        }
+
+        /// <summary>
+        /// Starts restless.sh apart from the test, as the user does, and returns the script's path.
+        /// </summary>
+        static string StartApart()
+        {
+            string script = "\"" + Path.Combine(root, "restless.sh") + "\"";
+            Process.Start(new ProcessStartInfo("bash", "-c '" + script + " > /dev/null 2>&1 &'") { UseShellExecute = false }).WaitForExit();
+            Assert.True(SpinWait.SpinUntil(() => Process.GetProcessesByName("restless").Length == 1, 20000));
+            return script;
         }
 
         [Theory]

@@ -30,6 +30,11 @@ namespace Frost_Animation
         public bool IsAnimating { get; private set; }
 
         /// <summary>
+        /// The number of waiting animations pumping messages right now.
+        /// </summary>
+        internal static int Pumps;
+
+        /// <summary>
         /// Moves the control from where it stands by distance pixels in direction over speed ms,
         /// after delay ms. Fade In or Out takes a Form's Opacity from 0 to 1 or 1 to 0 meanwhile.
         /// </summary>
@@ -99,11 +104,13 @@ namespace Frost_Animation
 
             if (wait)
             {
+                Pumps++;
                 while (!tick())
                 {
                     Application.DoEvents();
                     Thread.Sleep(10);
                 }
+                Pumps--;
             }
             else
             {

@@ -37,7 +37,7 @@ namespace Frost_Controls
                 Form form = FindForm();
                 form.WindowState = form.WindowState == FormWindowState.Maximized ? FormWindowState.Normal : FormWindowState.Maximized;
             });
-            SetUpButton(btnClose, "X", (s, e) => FindForm().Close());
+            SetUpButton(btnClose, "X", (s, e) => CloseWhenNoPump());
             Controls.Add(lblTitle);
             Controls.Add(pctLogo);
             Controls.Add(btnMinimise);
@@ -48,6 +48,23 @@ namespace Frost_Controls
                 c.MouseDown += Drag_MouseDown;
                 c.MouseMove += Drag_MouseMove;
             }
+        }
+
+        /// <summary>
+        /// Under Mono a form closed inside a waiting animation's DoEvents loses its quit message,
+        /// and Application.Run never returns; so the form closes from the main loop, once no
+        /// waiting animation pumps messages.
+        /// </summary>
+        private void CloseWhenNoPump()
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                if (Frost_Animation.Animation.Pumps > 0) return;
+                timer.Dispose();
+                FindForm().Close();
+            };
+            timer.Start();
         }
 
         private void SetUpButton(Frost_Label button, string text, EventHandler click)
