@@ -15,6 +15,8 @@ namespace Tests
         {
             string secret = new Frost_Cryptography().Encrypt("Pay 10% to Ann & Bo!", "my key", level);
             Assert.Equal("Pay 10% to Ann & Bo!", new Frost_Cryptography().Decrypt(secret, "my key", level));
+            secret = new Frost_Cryptography().Encrypt(" Ann  Marie ", "my key", level);
+            Assert.Equal(" Ann  Marie ", new Frost_Cryptography().Decrypt(secret, "my key", level));
         }
 
         [Fact]

@@ -725,7 +725,7 @@ namespace Frost_Controls
             }
             cryptor = null; toBeDecrypted = sb.ToString(); sb.Clear();
 
-            foreach (string s in toBeDecrypted.Split(" "))
+            foreach (string s in toBeDecrypted.Split(new string[] { " " }, StringSplitOptions.None))
             {
                 if (!sb.ToString().Equals(string.Empty)) sb.Append(" "); sb.Append(s.Reverse());
             }
