@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -58,8 +59,14 @@ namespace Tests
         [Fact]
         public void RemoteFileExistsForServedFilesOnly()
         {
-            Assert.True(Frost_HTTP.RemoteFileExists(uri.Replace("query.php", "served.txt")));
-            Assert.False(Frost_HTTP.RemoteFileExists(uri.Replace("query.php", "missing.txt")));
+            // Each check gives its connection back, so checks in a row do not wait for one.
+            Stopwatch clock = Stopwatch.StartNew();
+            for (int i = 0; i < 3; i++)
+            {
+                Assert.True(Frost_HTTP.RemoteFileExists(uri.Replace("query.php", "served.txt")));
+                Assert.False(Frost_HTTP.RemoteFileExists(uri.Replace("query.php", "missing.txt")));
+            }
+            Assert.True(clock.ElapsedMilliseconds < 5000);
         }
 
         [Fact]

@@ -218,9 +218,9 @@ namespace Frost_Controls
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(URI);
                 request.AllowAutoRedirect = false;
                 request.Credentials = CredentialCache.DefaultCredentials;
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                return response.StatusCode;
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse()) return response.StatusCode;
             }
+            catch (WebException e) { e.Response?.Close(); }
             catch { }
             return HttpStatusCode.GatewayTimeout;
         }
