@@ -76,7 +76,7 @@ namespace Frost_Controls
         public bool AutoClose { get; set; }
 
         [DefaultValue(1500)]
-        public int AutoCloseDuration { get; set; }
+        public int AutoCloseDuration { get; set; } = 1500;
 
         [DefaultValue(true)]
         public bool ShowCloseButton { get { return btnClose.Visible; } set { btnClose.Visible = value; } }
@@ -316,6 +316,7 @@ namespace Frost_Controls
             {
                 shtFormLeft = (screenWidth - shtFormWidth);
                 ((System.Timers.Timer)sender).Stop();
+                try { this.Invoke(new oneParamVoid(this.FormLeft), new object[] { shtFormLeft }); } catch { }
             }
         }
 
