@@ -230,6 +230,11 @@ namespace Tests
                 Assert.False(items[0].Selected);
                 Assert.True(items[1].Selected);
                 Assert.Equal(Color.DeepSkyBlue, items[1].ButtonBackColor);
+                // A selected item paints its text in MenuItemSelectedForeColour.
+                items[1].MenuItemSelectedForeColour = Color.Red;
+                Bitmap bmp = new Bitmap(items[1].Width, items[1].Height);
+                items[1].DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
+                Assert.Contains(Color.Red.ToArgb(), Enumerable.Range(0, bmp.Width * bmp.Height).Select(i => bmp.GetPixel(i % bmp.Width, i / bmp.Width).ToArgb()));
                 items[0].MultipleSelection = items[1].MultipleSelection = true;
                 Ui.Call(items[0], "OnClick", EventArgs.Empty);
                 Assert.True(items[0].Selected && items[1].Selected);
@@ -240,7 +245,12 @@ namespace Tests
                 Assert.Equal(Color.White, items[0].ButtonBackColor);
                 items[0].Text = "A text far too long for the width of this label";
                 Ui.Call(items[0], "OnMouseEnter", EventArgs.Empty);
-                Assert.Equal(items[0].Text, Ui.Field<ToolTip>(items[0], "tp").GetToolTip(items[0]));
+                // The full text shows below the label, clear of the pointer, until the pointer leaves.
+                Control tip = Ui.Field<Control>(Ui.Field<ToolTip>(items[0], "tp"), "tooltip_window");
+                Assert.Equal(items[0].Text, tip.Text);
+                Assert.True(tip.Visible && tip.Top >= items[0].PointToScreen(new Point(0, items[0].Height)).Y);
+                Ui.Call(items[0], "OnMouseLeave", EventArgs.Empty);
+                Assert.False(tip.Visible);
             });
         }
 

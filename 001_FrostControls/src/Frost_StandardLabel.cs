@@ -64,6 +64,7 @@ namespace Frost_Controls
         /// </summary>
         void Frost_StandardLabel_MouseLeave(object sender, EventArgs e)
         {
+            tp.Hide(this);
             if (labeltype == LabelTypes.MenuItem && !selected)
             {
                 ButtonBackColor = backgroundcolour;
@@ -75,11 +76,12 @@ namespace Frost_Controls
             if (labeltype != LabelTypes.Label)
             {
                 // The tooltip appears only when the measured text is wider than the control, which
-                // is the case where OnPaint clips it with an ellipsis.
+                // is the case where OnPaint clips it with an ellipsis. It shows just below the
+                // label, and hides when the pointer leaves: one under the pointer would raise
+                // MouseLeave and MouseEnter again.
                 if (getStringSize().Width > this.Width)
                 {
-                    tp.SetToolTip(this, this.Text);
-                    tp.Show(this.Text, this.FindForm());
+                    tp.Show(this.Text, this, 0, this.Height);
                 }
             }
             // The hover colour is not applied to a selected item, so the selected colour stays
@@ -105,6 +107,7 @@ namespace Frost_Controls
                 selected = value;
                 if (labeltype == LabelTypes.MenuItem)
                 {
+                    Invalidate();
                     if (selected)
                     {
                         ButtonBackColor = menuitemcolour;
@@ -152,8 +155,8 @@ namespace Frost_Controls
         }
 
         /// <summary>
-        /// The selected colour starts equal to BackgroundColour, so selection shows no change until
-        /// one of the two colours is set.
+        /// The selected colour starts equal to BackgroundColour, so selection changes only the text
+        /// colour until one of the two colours is set.
         /// </summary>
         private Color menuitemcolour = Color.DeepSkyBlue;
         [DefaultValue(typeof(Color), "Color.DeepSkyBlue"), Description("Determine the background colour of Frost_StandardLabel when it is a LabelTypes.MenuItem and Selected is True")]
@@ -255,7 +258,7 @@ namespace Frost_Controls
                 // Non-Label types draw on a single line and are vertically centred, with an
                 // ellipsis when the text is clipped. The text is painted over ButtonBackColor.
                 TextFormatFlags flags = TextFormatFlags.SingleLine | TextFormatFlags.VerticalCenter | TextFormatFlags.WordEllipsis;
-                TextRenderer.DrawText(e.Graphics, this.Text, this.Font, this.ClientRectangle, this.ForeColor, ButtonBackColor, flags);
+                TextRenderer.DrawText(e.Graphics, this.Text, this.Font, this.ClientRectangle, labeltype == LabelTypes.MenuItem && selected ? MenuItemSelectedForeColour : this.ForeColor, ButtonBackColor, flags);
             }
             else
             {
