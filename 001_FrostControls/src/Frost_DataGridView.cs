@@ -108,6 +108,7 @@ namespace Frost_Controls
         private void SetRowStyle(DataGridViewRow row, DataGridViewCellStyle style)
         {
             row.DefaultCellStyle = style;
+            InvalidateRow(row.Index);
         }
 
         private void Frost_DataGridView_CellMouseEnter(object sender, DataGridViewCellEventArgs e)
