@@ -116,8 +116,8 @@ namespace Frost_Controls
         }
 
         /// <summary>
-        /// The state is kept in fields and is never cleared, so an instance yields its results only
-        /// once. A second call appends to the same list and ignores the new input.
+        /// The results are kept in one list that is never cleared, so a second call permutes its
+        /// new input and appends those results to the ones of the first call.
         /// </summary>
         public class Permutation
         {
