@@ -90,8 +90,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 Frost_RoundedButton button = new Frost_RoundedButton { ButtonBackColor = Color.DodgerBlue, ParentBackColor = Color.White, Radius = 7, Size = new Size(121, 27) };
-                Bitmap bmp = new Bitmap(121, 27);
-                button.DrawToBitmap(bmp, new Rectangle(0, 0, 121, 27));
+                Bitmap bmp = Ui.Snapshot(button);
                 Assert.Equal(Color.DodgerBlue.ToArgb(), bmp.GetPixel(60, 5).ToArgb());
                 Assert.Equal(Color.White.ToArgb(), bmp.GetPixel(0, 0).ToArgb());
             });

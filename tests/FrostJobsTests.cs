@@ -13,9 +13,7 @@ namespace Tests
     {
         static Color Pixel(Control control, int x, int y)
         {
-            Bitmap bmp = new Bitmap(control.Width, control.Height);
-            control.DrawToBitmap(bmp, new Rectangle(0, 0, control.Width, control.Height));
-            return bmp.GetPixel(x, y);
+            return Ui.Snapshot(control).GetPixel(x, y);
         }
 
         [Fact]
@@ -232,8 +230,7 @@ namespace Tests
                 Assert.Equal(Color.DeepSkyBlue, items[1].ButtonBackColor);
                 // A selected item paints its text in MenuItemSelectedForeColour.
                 items[1].MenuItemSelectedForeColour = Color.Red;
-                Bitmap bmp = new Bitmap(items[1].Width, items[1].Height);
-                items[1].DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
+                Bitmap bmp = Ui.Snapshot(items[1]);
                 Assert.Contains(Color.Red.ToArgb(), Enumerable.Range(0, bmp.Width * bmp.Height).Select(i => bmp.GetPixel(i % bmp.Width, i / bmp.Width).ToArgb()));
                 items[0].MultipleSelection = items[1].MultipleSelection = true;
                 Ui.Call(items[0], "OnClick", EventArgs.Empty);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Diagnostics;
+using System.Drawing;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -70,6 +71,16 @@ namespace Tests
                 Thread.Sleep(10);
             }
             return until != null && until();
+        }
+
+        /// <summary>
+        /// The control as it paints itself.
+        /// </summary>
+        public static Bitmap Snapshot(Control control)
+        {
+            Bitmap bmp = new Bitmap(control.Width, control.Height);
+            control.DrawToBitmap(bmp, new Rectangle(0, 0, control.Width, control.Height));
+            return bmp;
         }
 
         public static T Field<T>(object owner, string name)
