@@ -17,6 +17,11 @@ namespace Tests
             Assert.Equal("Pay 10% to Ann & Bo!", new Frost_Cryptography().Decrypt(secret, "my key", level));
             secret = new Frost_Cryptography().Encrypt(" Ann  Marie ", "my key", level);
             Assert.Equal(" Ann  Marie ", new Frost_Cryptography().Decrypt(secret, "my key", level));
+            // One instance used again encodes and decodes as a fresh one does.
+            Frost_Cryptography reused = new Frost_Cryptography();
+            string first = reused.Encrypt("Ann", "my key", level), second = reused.Encrypt("Bo", "my key", level);
+            Assert.Equal("Bo", new Frost_Cryptography().Decrypt(second, "my key", level));
+            Assert.Equal("Ann", reused.Decrypt(first, "my key", level));
         }
 
         [Fact]

@@ -648,7 +648,7 @@ namespace Frost_Controls
             {
                 if (!sb.ToString().Equals(string.Empty)) sb.Append(" "); sb.Append(s.Reverse());
             }
-            _key = key; string k = ((long)(Frost_Hash(_key).Val() * 0.44)) + "";
+            _key = key; _offset = 0; string k = ((long)(Frost_Hash(_key).Val() * 0.44)) + "";
 
             for (int j = 0; j < k.Length; j++)
             {
@@ -697,7 +697,7 @@ namespace Frost_Controls
             {
                 if (!sb.ToString().Equals(string.Empty)) sb.Append(" "); sb.Append(s.Reverse());
             }
-            _key = key; string k = ((long)(Frost_Hash(_key).Val() * 0.44)) + "";
+            _key = key; _offset = 0; string k = ((long)(Frost_Hash(_key).Val() * 0.44)) + "";
             for (int j = 0; j < k.Length; j++)
             {
                 char b = k[j]; _offset += b.Val();
