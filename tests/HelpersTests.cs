@@ -65,8 +65,10 @@ namespace Tests
             Assert.Equal("cba", Frost_StringExtensions.Reverse("abc"));
             Assert.Equal(new[] { "a", "b" }, Frost_StringExtensions.Split("a,,b,", ','));
             Assert.Equal("hel…", "hello world".Truncate(3));
-            Assert.Equal("", "hello".Truncate(9));
-            Assert.Equal("a b …", "a b c d".Truncate(1, mode: Frost_StringExtensions.TruncateModes.Words));
+            Assert.Equal("hello…", "hello".Truncate(9));
+            Assert.Equal("a …", "a b c d".Truncate(1, mode: Frost_StringExtensions.TruncateModes.Words));
+            Assert.Equal("b c …", "a b c d".Truncate(2, 1, mode: Frost_StringExtensions.TruncateModes.Words));
+            Assert.Equal("a b …", "a b".Truncate(5, mode: Frost_StringExtensions.TruncateModes.Words));
             Assert.Equal("Hello World", "hello world".ToTitleCase());
             Assert.Equal("Hello. World? Yes", "hELLO. world? yes".Capitalise());
             Assert.Equal(new[] { "2 apples", "1 apple", "2 bus" }, new[] { "apple".Pluralise(2), "apple".Pluralise(1), "bus".Pluralise(2) });

@@ -150,9 +150,9 @@ namespace Frost_Controls
                 case (int)TruncateModes.Letters:
                     try
                     {
-                        // Here count is a number of characters. A start or length past the end
-                        // leaves retVal empty.
-                        retVal = input.Substring(startIndex, count);
+                        // Here count is a number of characters. A shorter text is kept to its end;
+                        // a start past the end leaves retVal empty.
+                        retVal = input.Substring(startIndex, Math.Min(count, input.Length - startIndex));
                     }
                     catch (ArgumentOutOfRangeException ex) { Console.WriteLine(ex.Message); }
                     break;
@@ -163,10 +163,10 @@ namespace Frost_Controls
                     string[] words = input.Split(" ");
                     try
                     {
-                        // The bound is inclusive, so count is the index of the last word kept, not
-                        // a word count. Each word gets a trailing space before the eliminator. For
-                        // example, "a b c d" with startIndex 0 and count 1 gives "a b …".
-                        for (int i = startIndex; i <= count; i++) retVal += words[i] + " ";
+                        // Here count is a number of words, taken from startIndex; a text with fewer
+                        // keeps all it has. Each word gets a trailing space before the eliminator.
+                        // For example, "a b c d" with startIndex 0 and count 2 gives "a b …".
+                        for (int i = startIndex; i < startIndex + count && i < words.Length; i++) retVal += words[i] + " ";
                     }
                     catch (IndexOutOfRangeException ex) { Console.WriteLine(ex.Message); retVal = ""; }
                     break;
