@@ -4,7 +4,8 @@
  * libuser32.so, libkernel32.so and libdwmapi.so, where Mono looks for them.
  *   user32  SetCursorPos: moves the pointer on the X display (XWarpPointer).
  *           mouse_event: sends a relative move as an input event (XTest).
- *           SendMessage: a plain stand-in that does nothing and returns 0.
+ *           SendMessage: WM_LBUTTONDOWN clicks the left button at the message's point of the
+ *           window (Mono's handle is the X window), through XTest; other messages do nothing.
  *   kernel32 GetPrivateProfileString (UTF-16 strings): reads a key from an INI file.
  *   dwmapi  DwmIsCompositionEnabled: answers that composition is off.
  */
@@ -17,6 +18,7 @@
 #include <X11/extensions/XTest.h>
 
 #define MOUSEEVENTF_MOVE 0x0001
+#define WM_LBUTTONDOWN 0x0201
 
 static Display *display(void)
 {
@@ -47,12 +49,19 @@ void mouse_event(int flags, int dx, int dy, int buttons, int extra)
     XSync(dpy, False);
 }
 
-long SendMessage(void *hwnd, int msg, long wparam, long lparam)
+long SendMessage(void *hwnd, int msg, int wparam, int lparam)
 {
-    (void)hwnd;
-    (void)msg;
+    Display *dpy = display();
+    int x, y;
+    Window child;
     (void)wparam;
-    (void)lparam;
+    if (dpy == NULL || msg != WM_LBUTTONDOWN)
+        return 0;
+    XTranslateCoordinates(dpy, (Window)hwnd, DefaultRootWindow(dpy), lparam & 0xFFFF, (lparam >> 16) & 0xFFFF, &x, &y, &child);
+    XTestFakeMotionEvent(dpy, -1, x, y, CurrentTime);
+    XTestFakeButtonEvent(dpy, 1, True, CurrentTime);
+    XTestFakeButtonEvent(dpy, 1, False, CurrentTime);
+    XSync(dpy, False);
     return 0;
 }
 

@@ -324,6 +324,7 @@ namespace Tests
                 form.Controls.Add(picker);
                 form.Show();
                 picker.ShowCalendar();
+                Assert.True(Ui.Pump(1000, () => (bool)typeof(DateTimePicker).GetField("is_drop_down_visible", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(picker)));
             });
         }
     }

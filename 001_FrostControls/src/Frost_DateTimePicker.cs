@@ -15,7 +15,7 @@ namespace Frost_Controls
             this.DoubleBuffered = true;
         }
 
-        const int WM_LBUTTONDOWN = 0x0104;
+        const int WM_LBUTTONDOWN = 0x0201;
 
         [DllImport("user32.dll", CharSet = CharSet.Auto)]
         private static extern bool SendMessage(IntPtr hWnd, int msg, int wParam, int lParam);
