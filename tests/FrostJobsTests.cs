@@ -34,6 +34,11 @@ namespace Tests
                 Assert.Equal(Screen.GetWorkingArea(frame).Size, frame.MaximumSize);
                 frame.Fullscreen = true;
                 Assert.Equal(Size.Empty, frame.MaximumSize);
+                // Centred on a parent without one, a frame is centred on the working area.
+                Frost_Frame centred = new Frost_Frame { StartPosition = FormStartPosition.CenterParent };
+                centred.Show();
+                Rectangle area = Screen.GetWorkingArea(centred);
+                Assert.True(Ui.Pump(1000, () => centred.Left == area.Left + area.Width / 2 - centred.Width / 2), "left " + centred.Left);
             });
         }
 

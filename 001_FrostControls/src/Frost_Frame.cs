@@ -283,7 +283,7 @@ namespace Frost_Controls
 
         Form bg = new Form();
         double MaximumOpa = 0.75;
-        Form frmParent = new Form();
+        Form frmParent = null;
 
 
 
@@ -325,8 +325,8 @@ namespace Frost_Controls
             if (StartPosition == FormStartPosition.CenterScreen)
             {
                 StartPosition = FormStartPosition.Manual;
-                Left = Screen.GetWorkingArea(this).Width / 2 - Width / 2;
-                Top = Screen.GetWorkingArea(this).Height / 2 - Height / 2;
+                Left = Screen.GetWorkingArea(this).Left + Screen.GetWorkingArea(this).Width / 2 - Width / 2;
+                Top = Screen.GetWorkingArea(this).Top + Screen.GetWorkingArea(this).Height / 2 - Height / 2;
             }
             else if (StartPosition == FormStartPosition.CenterParent)
             {
@@ -339,8 +339,8 @@ namespace Frost_Controls
                 else
                 {
                     StartPosition = FormStartPosition.Manual;
-                    Left = Screen.GetWorkingArea(this).Width / 2 - Width / 2;
-                    Top = Screen.GetWorkingArea(this).Height / 2 - Height / 2;
+                    Left = Screen.GetWorkingArea(this).Left + Screen.GetWorkingArea(this).Width / 2 - Width / 2;
+                    Top = Screen.GetWorkingArea(this).Top + Screen.GetWorkingArea(this).Height / 2 - Height / 2;
                 }
             }
         }
@@ -463,8 +463,8 @@ namespace Frost_Controls
             BackgroundColourx = BackgroundColour;
             this.AllowBlur = AllowBlur;
             // A fresh backdrop for each call, starting at opacity 0 so bg_Shown can fade it in.
-            // Without a parent it covers the working area from (0,0); with one it matches the
-            // parent's bounds.
+            // Without a parent it covers the working area; with one it matches the parent's
+            // bounds.
             bg = new Form();
             bg.Opacity = 0;
             bg.WindowState = FormWindowState.Normal;
@@ -472,8 +472,8 @@ namespace Frost_Controls
             {
                 bg.Width = Screen.GetWorkingArea(this).Width;
                 bg.Height = Screen.GetWorkingArea(this).Height;
-                bg.Top = 0;
-                bg.Left = 0;
+                bg.Top = Screen.GetWorkingArea(this).Top;
+                bg.Left = Screen.GetWorkingArea(this).Left;
             }
             else
             {
