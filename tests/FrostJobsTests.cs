@@ -119,7 +119,15 @@ namespace Tests
                 Assert.True(Ui.Pump(5000, () => clicked.IsDisposed));
                 Frost_Notification timed = new Frost_Notification { AutoClose = true };
                 timed.Show("Bye", "a", "b");
-                Assert.True(Ui.Pump(5000, () => timed.IsDisposed));
+                // Shown again while on screen, a fresh notice shows and closes by itself too.
+                timed.Show("Bye again", "a", "b");
+                Assert.True(Ui.Pump(5000, () => timed.IsDisposed && !Application.OpenForms.OfType<Frost_Notification>().Any()));
+                // The application's exit is not held up by an open notice.
+                Frost_Notification open = new Frost_Notification();
+                open.Show("Still here", "a", "b");
+                FormClosingEventArgs exit = new FormClosingEventArgs(CloseReason.ApplicationExitCall, false);
+                Ui.Call(open, "OnFormClosing", exit);
+                Assert.False(exit.Cancel);
             });
         }
 

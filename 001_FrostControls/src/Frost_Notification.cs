@@ -21,7 +21,8 @@ namespace Frost_Controls
 
         /// <summary>
         /// These are System.Timers timers, so Elapsed runs on a pool thread. All form changes are
-        /// therefore marshalled through Invoke.
+        /// therefore marshalled through Invoke. The two slide timers tick once and each tick starts
+        /// the next, so no two ticks of a slide run at the same time.
         /// </summary>
         private System.Timers.Timer tmrNotifShow = new System.Timers.Timer(1);
         private System.Timers.Timer tmrNotifClose = new System.Timers.Timer(1);
@@ -29,8 +30,8 @@ namespace Frost_Controls
         private Form goToForm;
 
         private bool isClosing = false;
-        private int screenWidth = Screen.PrimaryScreen.WorkingArea.Width;
-        private int screenHeight = Screen.PrimaryScreen.WorkingArea.Height;
+        private int screenWidth = Screen.PrimaryScreen.WorkingArea.Right;
+        private int screenHeight = Screen.PrimaryScreen.WorkingArea.Bottom;
         private int shtNotifAnim;
         private int shtNotifLeft;
         private int shtNotifLeftFrom;
@@ -47,6 +48,8 @@ namespace Frost_Controls
         public Frost_Notification()
         {
             InitializeComponent();
+            tmrNotifShow.AutoReset = false;
+            tmrNotifClose.AutoReset = false;
             tmrNotifShow.Elapsed += tmrNotifShow_Tick;
             tmrNotifClose.Elapsed += tmrNotifClose_Tick;
             tmrCloser.Elapsed += TmrCloser_Elapsed;
@@ -93,22 +96,25 @@ namespace Frost_Controls
         {
             if (parentForm == null)
             {
-                screenWidth = Screen.PrimaryScreen.WorkingArea.Width;
-                screenHeight = Screen.PrimaryScreen.WorkingArea.Height;
+                screenWidth = Screen.PrimaryScreen.WorkingArea.Right;
+                screenHeight = Screen.PrimaryScreen.WorkingArea.Bottom;
             }
             else
             {
-                screenWidth = Screen.GetWorkingArea(parentForm).Width;
-                screenHeight = Screen.GetWorkingArea(parentForm).Height;
+                screenWidth = Screen.GetWorkingArea(parentForm).Right;
+                screenHeight = Screen.GetWorkingArea(parentForm).Bottom;
             }
-            // An instance already on screen is not reused. A fresh notice copies TopMost and
-            // ShowInTaskbar and is shown instead.
+            // An instance already on screen is not reused. A fresh notice copies TopMost,
+            // ShowInTaskbar and the closing settings and is shown instead.
             if (this == null || Visible)
             {
                 Frost_Notification mp = new Frost_Notification
                 {
                     TopMost = TopMost,
-                    ShowInTaskbar = ShowInTaskbar
+                    ShowInTaskbar = ShowInTaskbar,
+                    AutoClose = AutoClose,
+                    AutoCloseDuration = AutoCloseDuration,
+                    ShowCloseButton = ShowCloseButton
                 };
                 mp.Show(strMessage, strBlack, strLight, parentForm, notifType, goTo, icon);
             }
@@ -198,12 +204,13 @@ namespace Frost_Controls
         }
 
         /// <summary>
-        /// The first close is cancelled and starts the slide-out and fade. The timer's final Close
-        /// comes back here with isClosing set and is allowed through.
+        /// The first close by the user or the code is cancelled and starts the slide-out and fade.
+        /// The timer's final Close comes back here with isClosing set and is allowed through, as is
+        /// a close for any other reason, such as the application's exit; the timers then end.
         /// </summary>
         private void frmNotification_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (!isClosing)
+            if (!isClosing && e.CloseReason == CloseReason.UserClosing)
             {
                 isClosing = true;
                 e.Cancel = true;
@@ -214,6 +221,9 @@ namespace Frost_Controls
             {
                 tmrNotifClose.Stop();
                 tmrNotifClose.Elapsed -= tmrNotifClose_Tick;
+                tmrNotifShow.Dispose();
+                tmrNotifClose.Dispose();
+                tmrCloser.Dispose();
             }
         }
 
@@ -252,6 +262,7 @@ namespace Frost_Controls
                 ((System.Timers.Timer)sender).Stop();
                 this.Invoke(new oneParamVoid(this.CloseForm), new object[] { "" });
             }
+            else ((System.Timers.Timer)sender).Start();
         }
 
         /// <summary>
@@ -318,6 +329,7 @@ namespace Frost_Controls
                 ((System.Timers.Timer)sender).Stop();
                 try { this.Invoke(new oneParamVoid(this.FormLeft), new object[] { shtFormLeft }); } catch { }
             }
+            else ((System.Timers.Timer)sender).Start();
         }
 
         private void btnClose_Click(object sender, EventArgs e) => Close();
