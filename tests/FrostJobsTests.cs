@@ -189,6 +189,14 @@ namespace Tests
                 Assert.Equal(80, bar.Controls.Find("frost_Panel1", false)[0].Width);
                 bar.ShowLabel = false;
                 Assert.False(bar.Label.Visible);
+                // The fill follows the value without the label too, and starts at Minimum.
+                bar.Value = 60;
+                Assert.Equal(120, bar.Controls.Find("frost_Panel1", false)[0].Width);
+                bar.ShowLabel = true;
+                bar.LabelType = Frost_ProgressBar.LabelTypes.Percentage;
+                bar.Minimum = 20;
+                Assert.Equal(100, bar.Controls.Find("frost_Panel1", false)[0].Width);
+                Assert.Equal("50.00 %", bar.Label.Text);
             });
         }
 

@@ -125,13 +125,13 @@ namespace Frost_Controls
 
         private void Frost_ProgressBar_ValueChanged(object sender, EventArgs e)
         {
-            // Labels are hidden while the marquee timer runs. The fill width is Width * value /
-            // maximum. For example, Width 235, value 40 and maximum 100 give 0.4, a 94 px fill and
-            // the text "40.00 %".
+            // Labels are hidden while the marquee timer runs. The fill width is Width * (value -
+            // minimum) / (maximum - minimum), with or without the label. For example, Width 235,
+            // value 40, minimum 0 and maximum 100 give 0.4, a 94 px fill and the text "40.00 %".
+            double procents = ((double)(value - minimum) / (double)(maximum - minimum));
+            if (!marquee.Enabled) frost_Panel1.Width = (int)(this.Width * procents);
             if (ShowLabel && !marquee.Enabled)
             {
-                double procents = ((double)value / (double)maximum);
-                frost_Panel1.Width = (int)(this.Width * procents);
 
                 Label.Visible = true;
                 LabelBack.Visible = true;
@@ -184,6 +184,8 @@ namespace Frost_Controls
             LabelBack.Left = Label.Left;
 
             frost_Panel1.Left = 0;
+            // The fill follows the new width.
+            Frost_ProgressBar_ValueChanged(null, null);
         }
 
         #region Progress bar marquee logic
@@ -252,6 +254,8 @@ namespace Frost_Controls
             set
             {
                 maximum = value;
+                // A value above the new maximum is lowered to it.
+                if (this.value > maximum) this.value = maximum;
 
                 Frost_ProgressBar_ValueChanged(null, null);
             }
@@ -268,6 +272,8 @@ namespace Frost_Controls
             set
             {
                 minimum = value;
+                // A value below the new minimum is raised to it.
+                if (this.value < minimum) this.value = minimum;
 
                 Frost_ProgressBar_ValueChanged(null, null);
             }
@@ -283,11 +289,16 @@ namespace Frost_Controls
             {
                 old_value = this.value;
 
-                // Only values above Maximum are clamped. With Maximum 100, setting 150 stores 100.
-                // ValueChanged is raised on every set, even when the value is unchanged.
+                // Values outside Minimum and Maximum are clamped. With Maximum 100, setting 150
+                // stores 100. ValueChanged is raised on every set, even when the value is unchanged.
                 if (value > Maximum)
                 {
                     this.value = Maximum;
+                }
+
+                else if (value < Minimum)
+                {
+                    this.value = Minimum;
                 }
 
                 else
