@@ -215,6 +215,12 @@ namespace Tests
                 Ui.Call(button, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
                 Assert.Equal(Color.Navy.ToArgb(), Pixel(button, 5, 20).ToArgb());
                 Ui.Call(button, "OnMouseLeave", EventArgs.Empty);
+                // Pressed with no FocusColor set, a button still paints its fill.
+                Frost_RoundedButton plain = new Frost_RoundedButton { Text = "" };
+                form.Controls.Add(plain);
+                Ui.Call(plain, "OnMouseEnter", EventArgs.Empty);
+                Ui.Call(plain, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Assert.Equal(Color.CornflowerBlue.ToArgb(), Pixel(plain, 5, 20).ToArgb());
                 button.Enabled = false;
                 Assert.Equal(Color.Silver.ToArgb(), Pixel(button, 5, 20).ToArgb());
                 int changes = 0;

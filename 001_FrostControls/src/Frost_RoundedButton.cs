@@ -24,7 +24,7 @@ namespace Frost_Controls
         /// </summary>
         private Color PaintColour;
         private Color PaintBorderColour;
-        private Color FocusColour;
+        private Color FocusColour = Color.CornflowerBlue;
         private Color HighlightBorderColour = Color.DimGray;
         private Color HighlightButtonColour = Color.Silver;
 
@@ -155,7 +155,7 @@ namespace Frost_Controls
         {
             // The parent colour goes straight to the screen surface. The button itself is drawn
             // into an offscreen bitmap and copied over last.
-            e.Graphics.FillRectangle(new SolidBrush(ParentBackColor), new Rectangle(0, 0, ClientSize.Width, ClientSize.Height));
+            using (SolidBrush brush = new SolidBrush(ParentBackColor)) e.Graphics.FillRectangle(brush, new Rectangle(0, 0, ClientSize.Width, ClientSize.Height));
             Bitmap bitmap = new Bitmap(ClientSize.Width, ClientSize.Height);
             Graphics buttonGraph = Graphics.FromImage(bitmap);
             buttonGraph.SmoothingMode = SmoothingMode.HighQuality;
@@ -170,25 +170,26 @@ namespace Frost_Controls
             int TextTop = (ClientSize.Height - 1 - (int)textSize.Height) / 2;
 
             // There are three states: normal, hovered, and hovered while the left button is down.
-            // The pressed state fills with FocusColor.
+            // The pressed state fills with FocusColor and, when focused, is outlined in
+            // HighlightBorderColor.
             if (!ButtonMouseOver)
             {
-                buttonGraph.FillPath(new SolidBrush(PaintColour), buttonPath);
-                buttonGraph.DrawPath(Focused == true ? new Pen(FocusColour) : new Pen(PaintBorderColour), buttonPath);
+                using (SolidBrush brush = new SolidBrush(PaintColour)) buttonGraph.FillPath(brush, buttonPath);
+                using (Pen pen = Focused == true ? new Pen(FocusColour) : new Pen(PaintBorderColour)) buttonGraph.DrawPath(pen, buttonPath);
             }
             else
             {
                 if (ButtonMouseDown)
                 {
-                    buttonGraph.FillPath(new SolidBrush(FocusColor), buttonPath);
-                    buttonGraph.DrawPath(Focused == true ? new Pen(HighlightButtonColour) : new Pen(PaintBorderColour), buttonPath);
-                    buttonGraph.DrawPath(ContainsFocus == true ? new Pen(HighlightButtonColour) : new Pen(PaintBorderColour), buttonPath);
+                    using (SolidBrush brush = new SolidBrush(FocusColor)) buttonGraph.FillPath(brush, buttonPath);
+                    using (Pen pen = Focused == true ? new Pen(HighlightBorderColour) : new Pen(PaintBorderColour)) buttonGraph.DrawPath(pen, buttonPath);
+                    using (Pen pen = ContainsFocus == true ? new Pen(HighlightBorderColour) : new Pen(PaintBorderColour)) buttonGraph.DrawPath(pen, buttonPath);
                 }
                 else
                 {
-                    buttonGraph.FillPath(new SolidBrush(HighlightButtonColour), buttonPath);
-                    buttonGraph.DrawPath(Focused == true ? new Pen(FocusColour) : new Pen(PaintBorderColour), buttonPath);
-                    buttonGraph.DrawPath(ContainsFocus == true ? new Pen(FocusColour) : new Pen(PaintBorderColour), buttonPath);
+                    using (SolidBrush brush = new SolidBrush(HighlightButtonColour)) buttonGraph.FillPath(brush, buttonPath);
+                    using (Pen pen = Focused == true ? new Pen(FocusColour) : new Pen(PaintBorderColour)) buttonGraph.DrawPath(pen, buttonPath);
+                    using (Pen pen = ContainsFocus == true ? new Pen(FocusColour) : new Pen(PaintBorderColour)) buttonGraph.DrawPath(pen, buttonPath);
                 }
             }
             // Any background image is drawn over the fill and under the text.
@@ -210,12 +211,12 @@ namespace Frost_Controls
 
                     if (BackgroundImage.Height > Height)
                     {
-                        // f is the fraction to shrink by. When both sides are too large, the width
-                        // check runs second and its value wins. For example, image height 200 and
+                        // f is the fraction to shrink by. When both sides are too large, the side
+                        // that needs the larger shrink sets it. For example, image height 200 and
                         // control height 50 give f = 0.75.
                         f = 1 - (double)Height / (double)BackgroundImage.Height;
                     }
-                    if (BackgroundImage.Width > Width)
+                    if (BackgroundImage.Width > Width && (double)Width / BackgroundImage.Width < (double)Height / BackgroundImage.Height)
                     {
                         f = 1 - (double)Width / (double)BackgroundImage.Width;
                     }
@@ -237,8 +238,11 @@ namespace Frost_Controls
                 }
             }
             // Text is drawn last so it stays on top of the fill and the image.
-            buttonGraph.DrawString(Text, Font, new SolidBrush(ForeColor), TextLeft, TextTop);
+            using (SolidBrush brush = new SolidBrush(ForeColor)) buttonGraph.DrawString(Text, Font, brush, TextLeft, TextTop);
             e.Graphics.DrawImage(bitmap, 0, 0, ClientSize.Width, ClientSize.Height);
+            buttonPath.Dispose();
+            buttonGraph.Dispose();
+            bitmap.Dispose();
         }
 
         private void Frost_Button_MouseEnter(object sender, EventArgs e)
