@@ -323,15 +323,28 @@ namespace Tests
                 grid.DataSource = table;
                 Ui.Pump(300);
                 Color line = grid.GridColor;
-                // Between the first two rows, the line is covered where the cells are merged.
-                Func<int, Color> border = column =>
+                // Below a row, the line is covered where the cells are merged.
+                Func<int, int, Color> border = (column, row) =>
                 {
-                    Rectangle cell = grid.GetCellDisplayRectangle(column, 0, false);
+                    Rectangle cell = grid.GetCellDisplayRectangle(column, row, false);
                     return Pixel(grid, cell.Left + 2, cell.Bottom - 1);
                 };
-                Assert.NotEqual(line.ToArgb(), border(0).ToArgb());
-                Assert.Equal(line.ToArgb(), border(1).ToArgb());
-                Assert.NotEqual(line.ToArgb(), border(2).ToArgb());
+                Assert.NotEqual(line.ToArgb(), border(0, 0).ToArgb());
+                Assert.Equal(line.ToArgb(), border(1, 0).ToArgb());
+                Assert.NotEqual(line.ToArgb(), border(2, 0).ToArgb());
+                // A new source with the first column hidden merges the visible columns afresh.
+                grid.DataSource = null;
+                grid.AutoGenerateColumns = false;
+                foreach (DataColumn c in table.Columns) grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = c.ColumnName, Visible = c.Ordinal > 0 });
+                DataTable next = table.Clone();
+                next.Rows.Add("A", "x", "3");
+                next.Rows.Add("B", "y", "3");
+                next.Rows.Add("C", "y", "4");
+                grid.DataSource = next;
+                Ui.Pump(300);
+                Assert.Equal(line.ToArgb(), border(1, 0).ToArgb());
+                Assert.NotEqual(line.ToArgb(), border(1, 1).ToArgb());
+                Assert.Equal(line.ToArgb(), border(2, 0).ToArgb());
             });
         }
 

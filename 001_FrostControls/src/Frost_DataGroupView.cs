@@ -54,6 +54,7 @@ namespace Frost_Controls
         {
             if (this.SelectedCells.Count > 0)
             {
+                ColumnIndex = this.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ElementAt(ColumnIndex).Index;
                 for (Int32 i = Rows[0]; i <= Rows[1]; i++)
                 {
                     for (Int64 a = 0; a < this.SelectedCells.Count; a++)
@@ -87,6 +88,7 @@ namespace Frost_Controls
         {
             Int32[] RowsId = new Int32[2];
             RowsId[0] = -1;
+            MergedRowsInFirstColumn.Clear();
             for (Int32 i = 0; i < dataTable.Rows.Count - 1; i++)
             {
                 if (object.Equals(dataTable.Rows[i][0], dataTable.Rows[i + 1][0]))
@@ -176,6 +178,8 @@ namespace Frost_Controls
         private void MergeCells(Int32 RowId1, Int32 RowId2, Int32 Column, bool isSelected)
         {
             Graphics gfx = paintGraphics ?? this.CreateGraphics();
+            // The table holds the visible columns only, so its column is the grid's visible one.
+            Column = this.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ElementAt(Column).Index;
             Pen p = new Pen(this.GridColor);
             Rectangle r1 = this.GetCellDisplayRectangle(Column, RowId1, true);
             Rectangle r2 = this.GetCellDisplayRectangle(Column, RowId2, true);
@@ -185,11 +189,13 @@ namespace Frost_Controls
                 sum += this.GetCellDisplayRectangle(Column, i, false).Height;
             }
             Rectangle NewRectangle = new Rectangle(r1.X, r1.Y, r1.Width, sum);
-            gfx.FillRectangle(new SolidBrush((isSelected) ? this.DefaultCellStyle.SelectionBackColor : this.DefaultCellStyle.BackColor), NewRectangle);
+            using (SolidBrush brush = new SolidBrush((isSelected) ? this.DefaultCellStyle.SelectionBackColor : this.DefaultCellStyle.BackColor)) gfx.FillRectangle(brush, NewRectangle);
             gfx.DrawRectangle(p, NewRectangle);
-            gfx.DrawString(this.Rows[RowId1].Cells[Column].Value.ToString(), this.DefaultCellStyle.Font,
-                new SolidBrush((isSelected) ? this.DefaultCellStyle.SelectionForeColor : this.DefaultCellStyle.ForeColor),
+            using (SolidBrush brush = new SolidBrush((isSelected) ? this.DefaultCellStyle.SelectionForeColor : this.DefaultCellStyle.ForeColor))
+                gfx.DrawString(this.Rows[RowId1].Cells[Column].Value.ToString(), this.DefaultCellStyle.Font, brush,
                 NewRectangle.X + NewRectangle.Width / 3, NewRectangle.Y + NewRectangle.Height / 3);
+            p.Dispose();
+            if (paintGraphics == null) gfx.Dispose();
         }
         internal static DataTable getDataTable(DataGridView dgv)
         {
@@ -201,13 +207,13 @@ namespace Frost_Controls
                     table.Columns.Add();
                 }
             }
-            Object[] row = new Object[dgv.Columns.Count];
+            Object[] row = new Object[table.Columns.Count];
 
             foreach (DataGridViewRow v in dgv.Rows)
             {
-                for (int i = 0; i < v.Cells.Count; i++)
+                for (int i = 0, n = 0; i < v.Cells.Count; i++)
                 {
-                    row[i] = v.Cells[i].Value;
+                    if (dgv.Columns[i].Visible) row[n++] = v.Cells[i].Value;
                 }
                 table.Rows.Add(row);
             }
