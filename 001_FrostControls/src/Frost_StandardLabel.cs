@@ -112,9 +112,8 @@ namespace Frost_Controls
                     {
                         ButtonBackColor = menuitemcolour;
                         // In single-selection mode, selecting this item clears every other
-                        // MenuItem among its siblings. Siblings are identified by Name, so a
-                        // sibling sharing this item's name stays selected. Clearing a sibling sets
-                        // its value to false, so this does not cascade.
+                        // MenuItem among its siblings, named or not. Clearing a sibling sets its
+                        // value to false, so this does not cascade.
                         if (!MultipleSelection && this.Parent != null)
                         {
                             foreach (Control c in this.Parent.Controls)
@@ -124,7 +123,7 @@ namespace Frost_Controls
                                 if (c.GetType().ToString().ToLower().Contains("frost_standardlabel"))
                                 {
                                     Frost_StandardLabel lb = c as Frost_StandardLabel;
-                                    if (lb.LabelType == LabelTypes.MenuItem && !lb.Name.Equals(this.Name))
+                                    if (lb.LabelType == LabelTypes.MenuItem && lb != this)
                                     {
                                         lb.Selected = false;
                                     }
@@ -233,7 +232,12 @@ namespace Frost_Controls
             }
         }
         ToolTip tp;
-        
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) tp.Dispose();
+            base.Dispose(disposing);
+        }
 
         /// <summary>
         /// Measures the text with GDI+ on an offscreen bitmap. The bitmap's size does not limit the
