@@ -29,6 +29,12 @@ namespace Frost_Controls
             this.Text = System.DateTime.Now.ToString("MMMM dd, yyyy • dddd").ToUpper();
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) tmr.Dispose();
+            base.Dispose(disposing);
+        }
+
         void tmr_Tick(object sender, EventArgs e)
         {
             this.Text = System.DateTime.Now.ToString("MMMM dd, yyyy • dddd").ToUpper();

@@ -29,6 +29,12 @@ namespace Frost_Controls
             this.Text = System.DateTime.Now.ToString("hh:mm tt").ToUpper();
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) tmr.Dispose();
+            base.Dispose(disposing);
+        }
+
         void tmr_Tick(object sender, EventArgs e)
         {
             this.Text = System.DateTime.Now.ToString("hh:mm tt").ToUpper();
