@@ -23,6 +23,7 @@ namespace Frost_Controls
 
         private Frost_CustomVScrollImage CustomVScrollImage1;
         private int _VScrollValue;
+        private bool settingValue;
         private Control _ScrollPane;
         public int Maximum;
         public int Minimum;
@@ -40,10 +41,12 @@ namespace Frost_Controls
             {
                 _VScrollValue = value;
                 // Travel is Height minus thumb height. With 147 and 77 it is 70, so value 100 of
-                // Maximum 200 puts the thumb at Top 35.
+                // Maximum 200 puts the thumb at Top 35. The Move handler keeps the value as set.
+                settingValue = true;
                 CustomVScrollImage1.Top = (int)(((double)_VScrollValue / (double)Maximum) * (Height - CustomVScrollImage1.Height));
                 if (CustomVScrollImage1.Top < 0) CustomVScrollImage1.Top = 0;
                 if (CustomVScrollImage1.Top > Height - CustomVScrollImage1.Height) CustomVScrollImage1.Top = Height - CustomVScrollImage1.Height;
+                settingValue = false;
             }
         }
 
@@ -89,8 +92,9 @@ namespace Frost_Controls
         private void CustomVScrollImage1_Move(object sender, System.EventArgs e)
         {
             // Inverse of the VScrollValue mapping, written to the field so the thumb is not
-            // repositioned again. ScrollPane must be a Frost_Panel or the cast below throws.
-            this._VScrollValue = (int)(Maximum * ((double)CustomVScrollImage1.Top / (this.Height - CustomVScrollImage1.Height)));
+            // repositioned again; a move made by the VScrollValue setter keeps the value it set.
+            // ScrollPane must be a Frost_Panel or the cast below throws.
+            if (!settingValue) this._VScrollValue = (int)(Maximum * ((double)CustomVScrollImage1.Top / (this.Height - CustomVScrollImage1.Height)));
             if (_VScrollValue >= Minimum && _VScrollValue <= Maximum)
             {
                 if (ScrollPane != null)
