@@ -71,7 +71,7 @@ namespace Frost_Controls
                 // Leaves room for the icon and twice the left margin. For example, a maximum width
                 // of 300, an icon width of 30 and Margin.Left 3 give the label 300 - 30 - 6 = 264.
                 // A Size of (0, 0) puts no limit on the label.
-                if (base.MaximumSize.Width > pctImage.Width - (Margin.Left * 2))
+                if (base.MaximumSize.Width > pctImage.Width + (Margin.Left * 2))
                 {
                     lblInfo.MaximumSize = new Size(base.MaximumSize.Width - pctImage.Width - (Margin.Left * 2),
                         base.MaximumSize.Height);
