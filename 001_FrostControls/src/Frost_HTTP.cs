@@ -220,7 +220,7 @@ namespace Frost_Controls
                 request.Credentials = CredentialCache.DefaultCredentials;
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse()) return response.StatusCode;
             }
-            catch (WebException e) { e.Response?.Close(); }
+            catch (WebException e) { using (e.Response) if (e.Response is HttpWebResponse response) return response.StatusCode; }
             catch { }
             return HttpStatusCode.GatewayTimeout;
         }
