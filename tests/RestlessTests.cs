@@ -15,7 +15,7 @@ namespace Tests
     {
         static readonly string root = FindRoot();
         static readonly string profile = Path.Combine(Path.GetTempPath(), "restless-profile");
-        static readonly string startup = Path.Combine(profile, "C:/Users/" + Environment.UserName + "/AppData/Roaming/Microsoft/Windows/Start Menu/Programs/Startup");
+        static readonly string startup = Path.Combine(profile, "AppData/Roaming/Microsoft/Windows/Start Menu/Programs/Startup");
         static readonly string browserLog = Path.Combine(profile, "opened-links.txt");
         static readonly string config = main.getProgramData("config.ini");
 
@@ -28,7 +28,9 @@ namespace Tests
 
         public RestlessTests()
         {
-            // The working folder stands in for the user profile, as restless.sh makes it.
+            // A folder not named after the user stands in for the user profile, as restless.sh
+            // makes it; Mono takes XDG_CONFIG_HOME for its AppData/Roaming.
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(profile, "AppData/Roaming"));
             Directory.CreateDirectory(startup);
             Environment.CurrentDirectory = profile;
             Environment.SetEnvironmentVariable("PATH", Path.Combine(root, "stubs") + ":" + Environment.GetEnvironmentVariable("PATH"));

@@ -31,7 +31,7 @@ namespace restless
         private bool movingLeft = false;
         private bool movingTop = false;
         private string configPath;
-        private string autoStartPath = @"C:/Users/" + Environment.UserName + @"/AppData/Roaming/Microsoft/Windows/Start Menu/Programs/Startup";
+        private string autoStartPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"/Microsoft/Windows/Start Menu/Programs/Startup";
         private Controls.Ads ads1 = new Controls.Ads();
         #endregion
         #region Functions
