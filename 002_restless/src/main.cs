@@ -220,12 +220,12 @@ namespace restless
         /// </summary>
         private void CalculateMomentum()
         {
-            minX = 10;
-            minY = 10;
-            maxX = Screen.FromPoint(Cursor.Position).Bounds.Width - minX;
-            maxY = Screen.FromPoint(Cursor.Position).Bounds.Height - minY; ;
-            this.newX = Program.random.Next(10, maxX);
-            this.newY = Program.random.Next(10, maxY);
+            minX = Screen.FromPoint(Cursor.Position).Bounds.Left + 10;
+            minY = Screen.FromPoint(Cursor.Position).Bounds.Top + 10;
+            maxX = Screen.FromPoint(Cursor.Position).Bounds.Right - 10;
+            maxY = Screen.FromPoint(Cursor.Position).Bounds.Bottom - 10; ;
+            this.newX = Program.random.Next(minX, maxX);
+            this.newY = Program.random.Next(minY, maxY);
 
             this.diffX = this.oldX;
             this.diffY = this.oldY;
