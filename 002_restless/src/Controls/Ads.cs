@@ -95,6 +95,7 @@ namespace restless.Controls
         {
             frost_InfoProvider1.Show("Closing ads", Color.Crimson);
             frost_InfoProvider1.Hide();
+            this.SizeChanged -= Ads_SizeChanged;
             this.Visible = false;
 
             if (AdClosed != null)
