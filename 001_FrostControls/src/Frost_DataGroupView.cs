@@ -54,7 +54,7 @@ namespace Frost_Controls
         {
             if (this.SelectedCells.Count > 0)
             {
-                ColumnIndex = this.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ElementAt(ColumnIndex).Index;
+                ColumnIndex = GridColumn(ColumnIndex);
                 for (Int32 i = Rows[0]; i <= Rows[1]; i++)
                 {
                     for (Int64 a = 0; a < this.SelectedCells.Count; a++)
@@ -175,11 +175,17 @@ namespace Frost_Controls
             }
             MergedRowsInFirstColumn.Add(Value.Remove(Value.Length - 1, 1));
         }
+        /// <summary>
+        /// The grid's index of a table column: the table holds the visible columns only.
+        /// </summary>
+        private Int32 GridColumn(Int32 tableColumn)
+        {
+            return this.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ElementAt(tableColumn).Index;
+        }
         private void MergeCells(Int32 RowId1, Int32 RowId2, Int32 Column, bool isSelected)
         {
             Graphics gfx = paintGraphics ?? this.CreateGraphics();
-            // The table holds the visible columns only, so its column is the grid's visible one.
-            Column = this.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ElementAt(Column).Index;
+            Column = GridColumn(Column);
             Pen p = new Pen(this.GridColor);
             Rectangle r1 = this.GetCellDisplayRectangle(Column, RowId1, true);
             Rectangle r2 = this.GetCellDisplayRectangle(Column, RowId2, true);
