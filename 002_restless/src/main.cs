@@ -220,10 +220,11 @@ namespace restless
         /// </summary>
         private void CalculateMomentum()
         {
-            minX = Screen.FromPoint(Cursor.Position).Bounds.Left + 10;
-            minY = Screen.FromPoint(Cursor.Position).Bounds.Top + 10;
-            maxX = Screen.FromPoint(Cursor.Position).Bounds.Right - 10;
-            maxY = Screen.FromPoint(Cursor.Position).Bounds.Bottom - 10; ;
+            Rectangle screen = Screen.FromPoint(Cursor.Position).Bounds;
+            minX = screen.Left + 10;
+            minY = screen.Top + 10;
+            maxX = screen.Right - 10;
+            maxY = screen.Bottom - 10; ;
             this.newX = Program.random.Next(minX, maxX);
             this.newY = Program.random.Next(minY, maxY);
 
