@@ -18,13 +18,13 @@ namespace Frost_Controls
             tmr.Interval = 15000;
             tmr.Start();
             tmr.Tick += tmr_Tick;
-            this.VisibleChanged += Frost_lblDate_VisibleChanged;
+            this.VisibleChanged += Frost_lblTime_VisibleChanged;
         }
 
         /// <summary>
         /// Refreshes when visibility changes so a reshown clock never starts stale.
         /// </summary>
-        void Frost_lblDate_VisibleChanged(object sender, EventArgs e)
+        void Frost_lblTime_VisibleChanged(object sender, EventArgs e)
         {
             this.Text = System.DateTime.Now.ToString("hh:mm tt").ToUpper();
         }
