@@ -158,8 +158,8 @@ namespace Tests
             Ui.Run(() =>
             {
                 main form = Open("[Timer]\nwait=180000\ninterval=abc\n\n[Window]\nstate=minimised");
-                Assert.Equal("3 minutes", Find<Frost_ComboBox>(form, "numericUpDown2").Text);
-                Assert.Equal("1 second", Find<Frost_ComboBox>(form, "numericUpDown1").Text);
+                Assert.Equal("3 minutes", Find<Frost_ComboBox>(form, "cmbWait").Text);
+                Assert.Equal("1 second", Find<Frost_ComboBox>(form, "cmbInterval").Text);
                 Assert.True(Find<Frost_RadioButton>(form, "frost_RadioButton2").Checked);
                 Assert.False(form.ShowInTaskbar);
                 Assert.Equal(-form.Height, form.Top);
@@ -187,8 +187,8 @@ namespace Tests
             {
                 main form = Open();
                 Find<Frost_TabControl>(form, "tabControl1").SelectedIndex = 1;
-                Find<Frost_ComboBox>(form, "numericUpDown2").Text = "5 seconds";
-                Find<Frost_ComboBox>(form, "numericUpDown1").Text = "1 minute";
+                Find<Frost_ComboBox>(form, "cmbWait").Text = "5 seconds";
+                Find<Frost_ComboBox>(form, "cmbInterval").Text = "1 minute";
                 Find<Frost_RadioButton>(form, "frost_RadioButton2").Checked = true;
                 string shown = null;
                 // Application.Restart is reached last; the test host is not an application it can restart.
@@ -364,8 +364,8 @@ namespace Tests
                 Cursor.Position = new Point(screen.Width - 3, 2);
                 Ui.Call(form, "CalculateMomentum");
                 // A step past the corner is held at the bounds.
-                typeof(main).GetField("diffX", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, screen.Width - 3);
-                typeof(main).GetField("diffY", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, 2);
+                typeof(main).GetField("glideX", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, screen.Width - 3);
+                typeof(main).GetField("glideY", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, 2);
                 Ui.Call(form, "animator_Tick", null, EventArgs.Empty);
                 Point p = Cursor.Position;
                 Assert.InRange(p.X, 10, screen.Width - 10);

@@ -53,8 +53,8 @@ namespace restless
             this.label2 = new Frost_Controls.Frost_Label();
             this.btnStart = new Frost_Controls.Frost_RoundedButton();
             this.tabPage2 = new System.Windows.Forms.TabPage();
-            this.numericUpDown1 = new Frost_Controls.Frost_ComboBox();
-            this.numericUpDown2 = new Frost_Controls.Frost_ComboBox();
+            this.cmbInterval = new Frost_Controls.Frost_ComboBox();
+            this.cmbWait = new Frost_Controls.Frost_ComboBox();
             this.frost_RadioButton2 = new Frost_Controls.Frost_RadioButton();
             this.frost_RadioButton1 = new Frost_Controls.Frost_RadioButton();
             this.label5 = new Frost_Controls.Frost_Label();
@@ -298,12 +298,12 @@ namespace restless
             this.btnStart.TabIndex = 8;
             this.btnStart.Text = "Start";
             this.btnStart.UseVisualStyleBackColor = true;
-            this.btnStart.Click += new System.EventHandler(this.button2_Click);
+            this.btnStart.Click += new System.EventHandler(this.btnStart_Click);
             // 
             // tabPage2
             // 
-            this.tabPage2.Controls.Add(this.numericUpDown1);
-            this.tabPage2.Controls.Add(this.numericUpDown2);
+            this.tabPage2.Controls.Add(this.cmbInterval);
+            this.tabPage2.Controls.Add(this.cmbWait);
             this.tabPage2.Controls.Add(this.frost_RadioButton2);
             this.tabPage2.Controls.Add(this.frost_RadioButton1);
             this.tabPage2.Controls.Add(this.label5);
@@ -318,11 +318,11 @@ namespace restless
             this.tabPage2.Text = "Configurations";
             this.tabPage2.UseVisualStyleBackColor = true;
             // 
-            // numericUpDown1
+            // cmbInterval
             // 
-            this.numericUpDown1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.numericUpDown1.FormattingEnabled = true;
-            this.numericUpDown1.Items.AddRange(new object[] {
+            this.cmbInterval.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbInterval.FormattingEnabled = true;
+            this.cmbInterval.Items.AddRange(new object[] {
             "1 second",
             "3 seconds",
             "5 seconds",
@@ -333,16 +333,16 @@ namespace restless
             "5 minutes",
             "10 minutes",
             "30 minutes"});
-            this.numericUpDown1.Location = new System.Drawing.Point(117, 78);
-            this.numericUpDown1.Name = "numericUpDown1";
-            this.numericUpDown1.Size = new System.Drawing.Size(135, 21);
-            this.numericUpDown1.TabIndex = 14;
+            this.cmbInterval.Location = new System.Drawing.Point(117, 78);
+            this.cmbInterval.Name = "cmbInterval";
+            this.cmbInterval.Size = new System.Drawing.Size(135, 21);
+            this.cmbInterval.TabIndex = 14;
             // 
-            // numericUpDown2
+            // cmbWait
             // 
-            this.numericUpDown2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.numericUpDown2.FormattingEnabled = true;
-            this.numericUpDown2.Items.AddRange(new object[] {
+            this.cmbWait.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbWait.FormattingEnabled = true;
+            this.cmbWait.Items.AddRange(new object[] {
             "1 second",
             "3 seconds",
             "5 seconds",
@@ -353,10 +353,10 @@ namespace restless
             "5 minutes",
             "10 minutes",
             "30 minutes"});
-            this.numericUpDown2.Location = new System.Drawing.Point(117, 53);
-            this.numericUpDown2.Name = "numericUpDown2";
-            this.numericUpDown2.Size = new System.Drawing.Size(135, 21);
-            this.numericUpDown2.TabIndex = 13;
+            this.cmbWait.Location = new System.Drawing.Point(117, 53);
+            this.cmbWait.Name = "cmbWait";
+            this.cmbWait.Size = new System.Drawing.Size(135, 21);
+            this.cmbWait.TabIndex = 13;
             // 
             // frost_RadioButton2
             // 
@@ -628,7 +628,7 @@ namespace restless
             this.frost_Panel1.Size = new System.Drawing.Size(275, 27);
             this.frost_Panel1.TabIndex = 12;
             this.frost_Panel1.Title = "restless";
-            this.frost_Panel1.Minimised += new System.EventHandler(this.button4_Click);
+            this.frost_Panel1.Minimised += new System.EventHandler(this.frost_Panel1_Minimised);
             // 
             // main
             // 
@@ -707,8 +707,8 @@ namespace restless
         private Frost_Controls.Frost_Label frost_Label2;
         private Frost_Controls.Frost_RadioButton frost_RadioButton2;
         private Frost_Controls.Frost_RadioButton frost_RadioButton1;
-        private Frost_Controls.Frost_ComboBox numericUpDown1;
-        private Frost_Controls.Frost_ComboBox numericUpDown2;
+        private Frost_Controls.Frost_ComboBox cmbInterval;
+        private Frost_Controls.Frost_ComboBox cmbWait;
         private System.Windows.Forms.TabPage tabPage4;
         private Frost_Controls.Frost_Label frost_Label3;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;

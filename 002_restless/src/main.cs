@@ -17,8 +17,8 @@ namespace restless
         private int newY = 0;
         private int oldX = 0;
         private int oldY = 0;
-        private int diffX = 0;
-        private int diffY = 0;
+        private int glideX = 0;
+        private int glideY = 0;
         private int traversedX = 0;
         private int traversedY = 0;
         private int distanceX = 0;
@@ -85,10 +85,10 @@ namespace restless
                 windowState = ReadValue("Window", "state", configPath, "normal");
             }
 
-            numericUpDown1.SelectedValue = ToExpression(interval);
-            numericUpDown1.Text = ToExpression(interval);
-            numericUpDown2.SelectedValue = ToExpression(wait);
-            numericUpDown2.Text = ToExpression(wait);
+            cmbInterval.SelectedValue = ToExpression(interval);
+            cmbInterval.Text = ToExpression(interval);
+            cmbWait.SelectedValue = ToExpression(wait);
+            cmbWait.Text = ToExpression(wait);
             #endregion
 
             frost_RadioButton1.Checked = windowState.Equals("normal");
@@ -155,8 +155,8 @@ namespace restless
         private void animator_Tick(object sender, EventArgs e)
         {
             // The glide counts as interrupted when the real cursor is more than one step
-            // (momentum) away from where this timer last put it (diffX, diffY).
-            if(Math.Abs(Cursor.Position.X - diffX) > momentum || Math.Abs(Cursor.Position.Y - diffY) > momentum)
+            // (momentum) away from where this timer last put it (glideX, glideY).
+            if(Math.Abs(Cursor.Position.X - glideX) > momentum || Math.Abs(Cursor.Position.Y - glideY) > momentum)
             {
                 this.oldX = Cursor.Position.X;
                 this.oldY = Cursor.Position.Y;
@@ -181,19 +181,19 @@ namespace restless
                 // on the first tick.
                 if (traversedX < distanceX && traversedY < distanceY)
                 {
-                    if (movingLeft) diffX -= nextX;
-                    else diffX += nextX;
+                    if (movingLeft) glideX -= nextX;
+                    else glideX += nextX;
 
-                    if (movingTop) diffY -= nextY;
-                    else diffY += nextY;
+                    if (movingTop) glideY -= nextY;
+                    else glideY += nextY;
 
                     traversedX += nextX;
                     traversedY += nextY;
                 }
                 else
                 {
-                    this.oldX = diffX;
-                    this.oldY = diffY;
+                    this.oldX = glideX;
+                    this.oldY = glideY;
                     SetWithinCoordinates();
                     // Sends a zero-distance relative move as an input event at the end of each
                     // glide.
@@ -205,11 +205,11 @@ namespace restless
                 }
 
                 // Keeps the cursor 10 px inside the screen edges set by CalculateMomentum.
-                if (diffX > maxX) diffX = maxX;
-                if (diffX < minX) diffX = minX;
-                if (diffY > maxY) diffY = maxY;
-                if (diffY < minY) diffY = minY;
-                SetCursorPos(diffX, diffY);
+                if (glideX > maxX) glideX = maxX;
+                if (glideX < minX) glideX = minX;
+                if (glideY > maxY) glideY = maxY;
+                if (glideY < minY) glideY = minY;
+                SetCursorPos(glideX, glideY);
             }
             
         }
@@ -228,8 +228,8 @@ namespace restless
             this.newX = Program.random.Next(minX, maxX);
             this.newY = Program.random.Next(minY, maxY);
 
-            this.diffX = this.oldX;
-            this.diffY = this.oldY;
+            this.glideX = this.oldX;
+            this.glideY = this.oldY;
             this.traversedX = 0;
             this.traversedY = 0;
             this.distanceX = Math.Abs(this.newX - this.oldX);
@@ -296,8 +296,8 @@ namespace restless
         private void button1_Click(object sender, EventArgs e)
         {
             string content = "[Timer]" + Environment.NewLine;
-            content += ("wait=" + ToMilliseconds(numericUpDown2.Text)) + Environment.NewLine;
-            content += ("interval=" + ToMilliseconds(numericUpDown1.Text)) + Environment.NewLine;
+            content += ("wait=" + ToMilliseconds(cmbWait.Text)) + Environment.NewLine;
+            content += ("interval=" + ToMilliseconds(cmbInterval.Text)) + Environment.NewLine;
 
             content += (Environment.NewLine + "[Window]" + Environment.NewLine);
             content += "state=" + (frost_RadioButton1.Checked ? "normal" : "minimised");
@@ -342,7 +342,7 @@ namespace restless
             return string.Format("{0} minute{1}", span.Minutes, span.Minutes != 1 ? "s" : "");
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnStart_Click(object sender, EventArgs e)
         {
             if (btnStart.Text.Equals("Start"))
             {
@@ -389,12 +389,12 @@ namespace restless
         /// </summary>
         public static string getProgramData(string fileName = "")
         {
-            string localAppData = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), Application.CompanyName + "/" + Application.ProductName);
-            if (!Directory.Exists(localAppData)) Directory.CreateDirectory(localAppData);
-            return localAppData + "/" + fileName;
+            string programData = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), Application.CompanyName + "/" + Application.ProductName);
+            if (!Directory.Exists(programData)) Directory.CreateDirectory(programData);
+            return programData + "/" + fileName;
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void frost_Panel1_Minimised(object sender, EventArgs e)
         {
             // Minimising plays the closing slide and then hides the form by opacity and position
             // instead of closing it.
