@@ -13,67 +13,67 @@ namespace Frost_Controls
 			this.DoubleBuffered = true;
 		}
 
-		private Frost_Panel Frost_PictureBox1;
-		private Frost_Panel Frost_PictureBox2;
-		private Frost_Panel Frost_PictureBox3;
+		private Frost_Panel pnlTop;
+		private Frost_Panel pnlBottom;
+		private Frost_Panel pnlMiddle;
 
 		private void InitializeComponent()
 		{
-			Frost_PictureBox2 = new Frost_Panel();
-			Frost_PictureBox1 = new Frost_Panel();
-			Frost_PictureBox3 = new Frost_Panel();
+			pnlBottom = new Frost_Panel();
+			pnlTop = new Frost_Panel();
+			pnlMiddle = new Frost_Panel();
 			this.SuspendLayout();
 			// 
-			// Frost_PictureBox2
+			// pnlBottom
 			// 
-			Frost_PictureBox2.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-			Frost_PictureBox2.BackgroundImage = Frost_Controls.Properties.Resources.scroll_bottom;
-			Frost_PictureBox2.BackgroundImageLayout = ImageLayout.Stretch;
-			Frost_PictureBox2.Location = new Point(0, 102);
-			Frost_PictureBox2.Name = "Frost_PictureBox2";
-			Frost_PictureBox2.Size = new Size(14, 6);
-			Frost_PictureBox2.TabIndex = 1;
-            Frost_PictureBox2.MouseDown += Frost_PictureBox3_MouseDown;
-            Frost_PictureBox2.MouseMove += Frost_PictureBox3_MouseMove;
-            Frost_PictureBox2.MouseUp += Frost_PictureBox3_MouseUp;
+			pnlBottom.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+			pnlBottom.BackgroundImage = Frost_Controls.Properties.Resources.scroll_bottom;
+			pnlBottom.BackgroundImageLayout = ImageLayout.Stretch;
+			pnlBottom.Location = new Point(0, 102);
+			pnlBottom.Name = "pnlBottom";
+			pnlBottom.Size = new Size(14, 6);
+			pnlBottom.TabIndex = 1;
+            pnlBottom.MouseDown += Thumb_MouseDown;
+            pnlBottom.MouseMove += Thumb_MouseMove;
+            pnlBottom.MouseUp += Thumb_MouseUp;
 			// 
-			// Frost_PictureBox1
+			// pnlTop
 			// 
-			Frost_PictureBox1.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-			Frost_PictureBox1.BackgroundImage = Frost_Controls.Properties.Resources.scroll_top;
-			Frost_PictureBox1.BackgroundImageLayout = ImageLayout.Stretch;
-			Frost_PictureBox1.Location = new Point(0, 0);
-			Frost_PictureBox1.Name = "Frost_PictureBox1";
-			Frost_PictureBox1.Size = new Size(14, 6);
-			Frost_PictureBox1.TabIndex = 0;
-            Frost_PictureBox1.MouseDown += Frost_PictureBox3_MouseDown;
-            Frost_PictureBox1.MouseMove += Frost_PictureBox3_MouseMove;
-            Frost_PictureBox1.MouseUp += Frost_PictureBox3_MouseUp;
+			pnlTop.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+			pnlTop.BackgroundImage = Frost_Controls.Properties.Resources.scroll_top;
+			pnlTop.BackgroundImageLayout = ImageLayout.Stretch;
+			pnlTop.Location = new Point(0, 0);
+			pnlTop.Name = "pnlTop";
+			pnlTop.Size = new Size(14, 6);
+			pnlTop.TabIndex = 0;
+            pnlTop.MouseDown += Thumb_MouseDown;
+            pnlTop.MouseMove += Thumb_MouseMove;
+            pnlTop.MouseUp += Thumb_MouseUp;
 			// 
-			// Frost_PictureBox3
+			// pnlMiddle
 			// 
-			Frost_PictureBox3.BackgroundImage = Frost_Controls.Properties.Resources.scroll_middle;
-			Frost_PictureBox3.Dock = DockStyle.Fill;
-			Frost_PictureBox3.Location = new Point(0, 0);
-			Frost_PictureBox3.Name = "Frost_PictureBox3";
-			Frost_PictureBox3.Size = new Size(14, 108);
-			Frost_PictureBox3.TabIndex = 2;
-            Frost_PictureBox3.MouseDown += Frost_PictureBox3_MouseDown;
-            Frost_PictureBox3.MouseMove += Frost_PictureBox3_MouseMove;
-            Frost_PictureBox3.MouseUp += Frost_PictureBox3_MouseUp;
+			pnlMiddle.BackgroundImage = Frost_Controls.Properties.Resources.scroll_middle;
+			pnlMiddle.Dock = DockStyle.Fill;
+			pnlMiddle.Location = new Point(0, 0);
+			pnlMiddle.Name = "pnlMiddle";
+			pnlMiddle.Size = new Size(14, 108);
+			pnlMiddle.TabIndex = 2;
+            pnlMiddle.MouseDown += Thumb_MouseDown;
+            pnlMiddle.MouseMove += Thumb_MouseMove;
+            pnlMiddle.MouseUp += Thumb_MouseUp;
 			// 
 			// Frost_CustomVScrollImage
 			// 
 			this.BackColor = System.Drawing.Color.Transparent;
-			this.Controls.Add(Frost_PictureBox2);
-			this.Controls.Add(Frost_PictureBox1);
-			this.Controls.Add(Frost_PictureBox3);
+			this.Controls.Add(pnlBottom);
+			this.Controls.Add(pnlTop);
+			this.Controls.Add(pnlMiddle);
 			this.Name = "Frost_CustomVScrollImage";
 			this.Size = new Size(14,108);
 			this.ResumeLayout(false);
 		}
 
-        private void Frost_PictureBox3_MouseDown(object sender, MouseEventArgs e)
+        private void Thumb_MouseDown(object sender, MouseEventArgs e)
 		{
 			if (e.Button == MouseButtons.Left)
 			{
@@ -86,7 +86,7 @@ namespace Frost_Controls
         /// so e.Y minus the grab point is the step. Top stays within 0 and the parent's client
         /// height minus the thumb height.
         /// </summary>
-        private void Frost_PictureBox3_MouseMove(object sender, MouseEventArgs e)
+        private void Thumb_MouseMove(object sender, MouseEventArgs e)
 		{
 			if (e.Button == MouseButtons.Left)
 			{
@@ -108,7 +108,7 @@ namespace Frost_Controls
 			}
 		}
 
-        private void Frost_PictureBox3_MouseUp(object sender, MouseEventArgs e)
+        private void Thumb_MouseUp(object sender, MouseEventArgs e)
 		{
 			this.Capture = false;
 		}
