@@ -206,8 +206,8 @@ namespace Frost_Controls
                 else if (BackgroundImageLayout == ImageLayout.Zoom)
                 {
                     double f = 1;
-                    double newh = Height;
-                    double neww = Width;
+                    double neww = Height;
+                    double newh = Width;
 
                     if (BackgroundImage.Height > Height)
                     {
@@ -222,15 +222,15 @@ namespace Frost_Controls
                     }
                     if (f < 1)
                     {
-                        // These take the image height into neww and the width into newh, and use
-                        // them crosswise below, so the two swaps cancel out. Padding is then
-                        // subtracted from each.
-                        neww = BackgroundImage.Height - (BackgroundImage.Height * f);
-                        newh = BackgroundImage.Width - (BackgroundImage.Width * f);
+                        // The image's own sides, shrunk by f. Without a shrink the drawn width starts
+                        // from the control's height and the drawn height from its width. Padding is
+                        // then subtracted from each.
+                        newh = BackgroundImage.Height - (BackgroundImage.Height * f);
+                        neww = BackgroundImage.Width - (BackgroundImage.Width * f);
                     }
-                    neww = neww - (Padding.Top + Padding.Bottom);
-                    newh = newh - (Padding.Left + Padding.Right);
-                    buttonGraph.DrawImage(BackgroundImage, Width / 2 - (int)newh / 2, Height / 2 - (int)neww / 2, (int)newh, (int)neww);
+                    newh = newh - (Padding.Top + Padding.Bottom);
+                    neww = neww - (Padding.Left + Padding.Right);
+                    buttonGraph.DrawImage(BackgroundImage, Width / 2 - (int)neww / 2, Height / 2 - (int)newh / 2, (int)neww, (int)newh);
                 }
                 else if (BackgroundImageLayout == ImageLayout.Stretch)
                 {
