@@ -43,7 +43,7 @@ namespace Frost_Controls
                 // Travel is Height minus thumb height. With 147 and 77 it is 70, so value 100 of
                 // Maximum 200 puts the thumb at Top 35. The Move handler keeps the value as set.
                 settingValue = true;
-                CustomVScrollImage1.Top = (int)(((double)_VScrollValue / (double)Maximum) * (Height - CustomVScrollImage1.Height));
+                CustomVScrollImage1.Top = (int)(((double)_VScrollValue / Maximum) * (Height - CustomVScrollImage1.Height));
                 if (CustomVScrollImage1.Top < 0) CustomVScrollImage1.Top = 0;
                 if (CustomVScrollImage1.Top > Height - CustomVScrollImage1.Height) CustomVScrollImage1.Top = Height - CustomVScrollImage1.Height;
                 settingValue = false;
@@ -99,8 +99,7 @@ namespace Frost_Controls
             {
                 if (ScrollPane != null)
                 {
-                    var tmp = ScrollPane;
-                    ((Frost_Panel)tmp).VerticalScroll.Value = _VScrollValue;
+                    ((Frost_Panel)ScrollPane).VerticalScroll.Value = _VScrollValue;
                 }
             }
         }

@@ -103,20 +103,20 @@ namespace Frost_Controls
                 }
                 else if (RowsId[0] != -1)
                 {
-                    this.MergeCells(RowsId[0], RowsId[1], this.Columns[0].Index, (this.isSelectedCell(RowsId, this.Columns[0].Index)) ? true : false);
+                    this.MergeCells(RowsId[0], RowsId[1], this.Columns[0].Index, this.isSelectedCell(RowsId, this.Columns[0].Index));
                     this.CollectMergedRowsInFirstColumn(RowsId[0], RowsId[1]);
                     RowsId[0] = -1;
                 }
                 if (i == dataTable.Rows.Count - 2 && RowsId[0] != -1)
                 {
-                    this.MergeCells(RowsId[0], RowsId[1], this.Columns[0].Index, (this.isSelectedCell(RowsId, this.Columns[0].Index)) ? true : false);
+                    this.MergeCells(RowsId[0], RowsId[1], this.Columns[0].Index, this.isSelectedCell(RowsId, this.Columns[0].Index));
                     this.CollectMergedRowsInFirstColumn(RowsId[0], RowsId[1]);
                     RowsId[0] = -1;
                 }
             }
             if (RowsId[0] != -1)
             {
-                this.MergeCells(RowsId[0], RowsId[1], this.Columns[0].Index, (this.isSelectedCell(RowsId, this.Columns[0].Index)) ? true : false);
+                this.MergeCells(RowsId[0], RowsId[1], this.Columns[0].Index, this.isSelectedCell(RowsId, this.Columns[0].Index));
                 RowsId[0] = -1;
             }
             for (Int32 j = 1; j < dataTable.Columns.Count; j++)
@@ -135,13 +135,13 @@ namespace Frost_Controls
                     }
                     else if (RowsId[0] != -1)
                     {
-                        MergeCells(RowsId[0], RowsId[1], j, (this.isSelectedCell(RowsId, j)) ? true : false);
+                        MergeCells(RowsId[0], RowsId[1], j, this.isSelectedCell(RowsId, j));
                         RowsId[0] = -1;
                     }
                 }
                 if (RowsId[0] != -1)
                 {
-                    MergeCells(RowsId[0], RowsId[1], j, (this.isSelectedCell(RowsId, j)) ? true : false);
+                    MergeCells(RowsId[0], RowsId[1], j, this.isSelectedCell(RowsId, j));
                     RowsId[0] = -1;
                 }
             }
@@ -206,9 +206,9 @@ namespace Frost_Controls
         internal static DataTable getDataTable(DataGridView dgv)
         {
             DataTable table = new DataTable();
-            foreach (var c in dgv.Columns)
+            foreach (DataGridViewColumn c in dgv.Columns)
             {
-                if (((DataGridViewColumn)c).Visible)
+                if (c.Visible)
                 {
                     table.Columns.Add();
                 }

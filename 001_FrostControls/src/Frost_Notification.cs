@@ -193,7 +193,6 @@ namespace Frost_Controls
 
         private int FormCount()
         {
-            FormCollection obj = Application.OpenForms;
             int i = 1;
             for (int n = Application.OpenForms.Count - 1; n >= 0; n += -1)
             {
@@ -292,7 +291,7 @@ namespace Frost_Controls
             shtNotifLeft = screenWidth - (screenWidth - shtFormWidth) - (screenWidth - shtFormLeft);
             // The step is 50 px times the fraction still to travel, so the slide eases out. It is
             // at least 1, so it always finishes.
-            shtNotifAnim = (int)(50 * ((double)shtNotifLeft / (double)shtNotifLeftFrom));
+            shtNotifAnim = (int)(50 * ((double)shtNotifLeft / shtNotifLeftFrom));
             if (shtNotifAnim <= 0)
             {
                 shtNotifAnim = 1;
@@ -313,7 +312,7 @@ namespace Frost_Controls
 
             // Opacity rises as the remaining distance shrinks. It is 0 at the start and near 1
             // when docked.
-            dblFormOpacity = (1d - ((double)shtNotifLeft / (double)shtNotifLeftFrom));
+            dblFormOpacity = (1d - ((double)shtNotifLeft / shtNotifLeftFrom));
             if (this.InvokeRequired)
             {
                 this.Invoke(new oneParamVoid(this.FormOpacity), new object[] { dblFormOpacity });

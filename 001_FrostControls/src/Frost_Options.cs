@@ -42,11 +42,10 @@ namespace Frost_Controls {
             if (this.Top <= 0) {
                 this.Top = 50;
             } else if (this.Top + this.Height >= Screen.PrimaryScreen.Bounds.Height) {
-                this.Top = Screen.PrimaryScreen.Bounds.Height - this.Height*2/2;
+                this.Top = Screen.PrimaryScreen.Bounds.Height - this.Height;
                 // Centres the arrow on the pointer after the move. With its 29 px height, arrow
                 // top = pointer Y - Top - 15.
-                int _y = MousePosition.Y - (this.Top + Frost_PictureBox2.Height) + Frost_PictureBox2.Height  / 2;
-                Frost_PictureBox2.Top = _y;
+                Frost_PictureBox2.Top = MousePosition.Y - (this.Top + Frost_PictureBox2.Height) + Frost_PictureBox2.Height  / 2;
             }
 
 

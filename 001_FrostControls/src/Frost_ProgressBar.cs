@@ -128,7 +128,7 @@ namespace Frost_Controls
             // Labels are hidden while the marquee timer runs. The fill width is Width * (value -
             // minimum) / (maximum - minimum), with or without the label. For example, Width 235,
             // value 40, minimum 0 and maximum 100 give 0.4, a 94 px fill and the text "40.00 %".
-            double procents = ((double)(value - minimum) / (double)(maximum - minimum));
+            double procents = ((double)(value - minimum) / (maximum - minimum));
             if (!marquee.Enabled) frost_Panel1.Width = (int)(this.Width * procents);
             if (ShowLabel && !marquee.Enabled)
             {

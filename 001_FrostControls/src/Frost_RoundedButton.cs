@@ -214,11 +214,11 @@ namespace Frost_Controls
                         // f is the fraction to shrink by. When both sides are too large, the side
                         // that needs the larger shrink sets it. For example, image height 200 and
                         // control height 50 give f = 0.75.
-                        f = 1 - (double)Height / (double)BackgroundImage.Height;
+                        f = 1 - (double)Height / BackgroundImage.Height;
                     }
                     if (BackgroundImage.Width > Width && (double)Width / BackgroundImage.Width < (double)Height / BackgroundImage.Height)
                     {
-                        f = 1 - (double)Width / (double)BackgroundImage.Width;
+                        f = 1 - (double)Width / BackgroundImage.Width;
                     }
                     if (f < 1)
                     {

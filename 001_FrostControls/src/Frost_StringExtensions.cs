@@ -142,12 +142,11 @@ namespace Frost_Controls
         {
             if (input == null) return null;
             string retVal = "";
-            // The mode and side enums are switched on as ints. A value outside the named members
-            // falls through every case: it yields an empty result for mode, or no eliminator for
-            // sides.
-            switch ((int)mode)
+            // A mode or side value outside the named members falls through every case: it yields an
+            // empty result for mode, or no eliminator for sides.
+            switch (mode)
             {
-                case (int)TruncateModes.Letters:
+                case TruncateModes.Letters:
                     try
                     {
                         // Here count is a number of characters. A shorter text is kept to its end;
@@ -157,7 +156,7 @@ namespace Frost_Controls
                     catch (ArgumentOutOfRangeException ex) { Console.WriteLine(ex.Message); }
                     break;
 
-                case (int)TruncateModes.Words:
+                case TruncateModes.Words:
                     // Runs of spaces yield no empty words, because this Split overload drops empty
                     // entries.
                     string[] words = input.Split(" ");
@@ -175,15 +174,15 @@ namespace Frost_Controls
             // An empty result gets no eliminator. So an out-of-range request returns "" instead of
             // the eliminator alone.
             if (!retVal.Equals(""))
-                switch ((int)sides)
+                switch (sides)
                 {
-                    case (int)TruncateSides.Left:
+                    case TruncateSides.Left:
                         retVal = eliminator + retVal;
                         break;
-                    case (int)TruncateSides.Right:
+                    case TruncateSides.Right:
                         retVal = retVal + eliminator;
                         break;
-                    case (int)TruncateSides.Both:
+                    case TruncateSides.Both:
                         retVal = eliminator + retVal + eliminator;
                         break;
                 }

@@ -224,7 +224,7 @@ namespace restless
             minX = screen.Left + 10;
             minY = screen.Top + 10;
             maxX = screen.Right - 10;
-            maxY = screen.Bottom - 10; ;
+            maxY = screen.Bottom - 10;
             this.newX = Program.random.Next(minX, maxX);
             this.newY = Program.random.Next(minY, maxY);
 

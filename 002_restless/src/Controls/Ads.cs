@@ -11,7 +11,7 @@ namespace restless.Controls
     public partial class Ads : UserControl
     {
         public string Link { set; get; }
-        public new Image Image { set { this.pcbAdsImage.Image = value; } get { return (Image)this.pcbAdsImage.Image; } }
+        public new Image Image { set { this.pcbAdsImage.Image = value; } get { return this.pcbAdsImage.Image; } }
         /// <summary>
         /// Raised after the control has hidden itself. Sender is the close button or the clicked ad
         /// image.
