@@ -17,11 +17,11 @@ namespace Frost_Controls
 
             for (int i = 0; i < code.Length - 1; i += 2)
             {
-                string k2 = code[i] + "" + code[i + 1] + "";
-                bool isPa = false;
+                string pair = code[i] + "" + code[i + 1] + "";
+                bool inTable = false;
 
-                foreach (string[] s in cryptorr()) { foreach (string s2 in s) if (s2.Length == 2 && s2.Equals(k2)) { isPa = true; break; } if (isPa) break; }
-                if (!isPa && !k.Contains(k2)) k.Add(k2);
+                foreach (string[] s in cryptorr()) { foreach (string s2 in s) if (s2.Length == 2 && s2.Equals(pair)) { inTable = true; break; } if (inTable) break; }
+                if (!inTable && !k.Contains(pair)) k.Add(pair);
             }
 
             return k.ToArray();
@@ -614,7 +614,7 @@ namespace Frost_Controls
         {
             string response = "WI1Z,qwEL.r2/t<a3y4X=pSTMK;e5 >'sU6di[#fCD(JR7o)gOh|AV*8j+YNkF]9@uH&lBz0^{-xc_vG%Pb}$@nm~Q\n\\\""; if (method.Equals(string.Empty))
             {
-                int charList = (int)(_offset % response.Length); response = response.Substring(charList) + response.Substring(0, charList);
+                int shift = (int)(_offset % response.Length); response = response.Substring(shift) + response.Substring(0, shift);
             } return response;
         }
         #endregion
@@ -674,7 +674,7 @@ namespace Frost_Controls
             cryptor = null; sb = new StringBuilder(sb.ToString().Trim().URLEncode());
 
             sb = new StringBuilder(filln[16 - sb.ToString().Length % 16] + sb);
-            for (int lan = 17; lan < sb.Length; lan++) { sb = sb.Insert(lan, Environment.NewLine); lan += 17; }
+            for (int position = 17; position < sb.Length; position++) { sb = sb.Insert(position, Environment.NewLine); position += 17; }
 
             return sb.ToString().Remove(0, 1);
         }
@@ -707,7 +707,7 @@ namespace Frost_Controls
 
             foreach (string s in toBeDecrypted.Split(new string[] { " " }, StringSplitOptions.None))
             {
-                int zin = 0; bool test = false;
+                int letter = 0; bool found = false;
 
                 foreach (string[] ss in cryptor)
                 {
@@ -715,13 +715,13 @@ namespace Frost_Controls
                     {
                         if (ssr.Equals(s.Replace('?', ' ')))
                         {
-                            sb.Append(c[zin]); test = true; break;
+                            sb.Append(c[letter]); found = true; break;
                         }
                     }
-                    zin++;
-                    if (zin >= c.Length || test) break;
+                    letter++;
+                    if (letter >= c.Length || found) break;
                 }
-                if (!test) sb.Append(s);
+                if (!found) sb.Append(s);
             }
             cryptor = null; toBeDecrypted = sb.ToString(); sb.Clear();
 

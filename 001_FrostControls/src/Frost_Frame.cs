@@ -523,7 +523,7 @@ namespace Frost_Controls
         {
             if (AllowBlur)
             {
-                using (Frost_PictureBox P1 = new Frost_PictureBox())
+                using (Frost_PictureBox picture = new Frost_PictureBox())
                 {
                     // A caller's image takes the place of any capture. Either one is brightened,
                     // then blurred, and the result is kept in Background for the backdrop below.
@@ -531,23 +531,23 @@ namespace Frost_Controls
                     {
                         if (frmParent != null)
                         {
-                            P1.Image = P1.CaptureWindow(frmParent);
+                            picture.Image = picture.CaptureWindow(frmParent);
                         }
                         else
                         {
-                            P1.Image = P1.CaptureScreen();
+                            picture.Image = picture.CaptureScreen();
                             // The full-screen capture is cropped to the working area, matching the
                             // backdrop size used without a parent.
-                            P1.Image = P1.CropImage(Screen.GetWorkingArea(this));
+                            picture.Image = picture.CropImage(Screen.GetWorkingArea(this));
                         }
                     }
                     else
                     {
-                        P1.Image = Background;
+                        picture.Image = Background;
                     }
-                    P1.Image = P1.Brightness(1.25f, 1f, 1f);
-                    P1.Image = P1.GaussianBlur(10);
-                    Background = (Bitmap)P1.Image;
+                    picture.Image = picture.Brightness(1.25f, 1f, 1f);
+                    picture.Image = picture.GaussianBlur(10);
+                    Background = (Bitmap)picture.Image;
                 }
             }
 

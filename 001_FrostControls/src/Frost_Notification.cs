@@ -108,7 +108,7 @@ namespace Frost_Controls
             // ShowInTaskbar and the closing settings and is shown instead.
             if (this == null || Visible)
             {
-                Frost_Notification mp = new Frost_Notification
+                Frost_Notification copy = new Frost_Notification
                 {
                     TopMost = TopMost,
                     ShowInTaskbar = ShowInTaskbar,
@@ -116,7 +116,7 @@ namespace Frost_Controls
                     AutoCloseDuration = AutoCloseDuration,
                     ShowCloseButton = ShowCloseButton
                 };
-                mp.Show(strMessage, strBlack, strLight, parentForm, notifType, goTo, icon);
+                copy.Show(strMessage, strBlack, strLight, parentForm, notifType, goTo, icon);
             }
             else
             {

@@ -128,8 +128,8 @@ namespace Frost_Controls
             // Labels are hidden while the marquee timer runs. The fill width is Width * (value -
             // minimum) / (maximum - minimum), with or without the label. For example, Width 235,
             // value 40, minimum 0 and maximum 100 give 0.4, a 94 px fill and the text "40.00 %".
-            double procents = ((double)(value - minimum) / (maximum - minimum));
-            if (!marquee.Enabled) frost_Panel1.Width = (int)(this.Width * procents);
+            double fraction = ((double)(value - minimum) / (maximum - minimum));
+            if (!marquee.Enabled) frost_Panel1.Width = (int)(this.Width * fraction);
             if (ShowLabel && !marquee.Enabled)
             {
 
@@ -140,7 +140,7 @@ namespace Frost_Controls
                 {
                     case LabelTypes.Percentage:
                         // The % in the format multiplies by 100, so 0.4 is shown as "40.00 %".
-                        Label.Text = procents.ToString("0.00 %");
+                        Label.Text = fraction.ToString("0.00 %");
                         break;
                     case LabelTypes.ExactValue:
                         Label.Text = value + String.Empty;

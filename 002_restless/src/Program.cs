@@ -26,16 +26,16 @@ namespace restless
                 args = new string[] { "init" }; //default to init
             // Only end, show and init kill the other copies; any other argument is ignored and the
             // window still opens.
-            foreach (string arg0 in args)
+            foreach (string arg in args)
             {
-                if (arg0.Equals("end") || arg0.Equals("show") || arg0.Equals("init")) //if command line is end, show or init
+                if (arg.Equals("end") || arg.Equals("show") || arg.Equals("init")) //if command line is end, show or init
                 {
-                    if (arg0.Equals("end")) //to end process(es) after
+                    if (arg.Equals("end")) //to end process(es) after
                         endswitch = true;
-                    foreach (Process newproc in procs) //loop through all processes with this filename
+                    foreach (Process running in procs) //loop through all processes with this filename
                     {
-                        if (!proc.Id.Equals(newproc.Id)) //if not current process, KILL IT
-                            newproc.Kill();
+                        if (!proc.Id.Equals(running.Id)) //if not current process, KILL IT
+                            running.Kill();
                     }
                 }
 

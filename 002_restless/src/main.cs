@@ -412,13 +412,13 @@ namespace restless
         private void waiter_Tick(object sender, EventArgs e)
         {
             CalculateMomentum();
-            int eX = Cursor.Position.X;
-            int eY = Cursor.Position.Y;
-            if (eX < minX) eX = minX;
-            if (eY < minY) eY = minY;
-            if (eX > maxX) eX = maxX;
-            if (eY > maxY) eY = maxY;
-            if (eX == oldX && eY == oldY)
+            int cursorX = Cursor.Position.X;
+            int cursorY = Cursor.Position.Y;
+            if (cursorX < minX) cursorX = minX;
+            if (cursorY < minY) cursorY = minY;
+            if (cursorX > maxX) cursorX = maxX;
+            if (cursorY > maxY) cursorY = maxY;
+            if (cursorX == oldX && cursorY == oldY)
             {
                 enabler.Start();
                 waiter.Stop();
@@ -426,8 +426,8 @@ namespace restless
             }
             else
             {
-                this.oldX = eX;
-                this.oldY = eY;
+                this.oldX = cursorX;
+                this.oldY = cursorY;
             }
         }
 
