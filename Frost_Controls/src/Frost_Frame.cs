@@ -282,7 +282,7 @@ namespace Frost_Controls
         }
 
         Form bg = new Form();
-        double MaximumOpa = 0.75;
+        double MaximumOpacity = 0.75;
         Form frmParent = null;
 
 
@@ -296,7 +296,7 @@ namespace Frost_Controls
             Shown += Frost_Frame_Shown;
             // Each tick moves backdrop opacity by 0.1, so a fade takes about 11 ticks of 25 ms.
             tmr.Interval = 25;
-            tmr.Tick += Tmr_Elapsed;
+            tmr.Tick += Tmr_Tick;
         }
 
         bool loaded = false;
@@ -444,7 +444,7 @@ namespace Frost_Controls
 
         #region Show Dialog
         Bitmap Background;
-        Color? BackgroundColourx = null;
+        Color? BackgroundColour = null;
         bool AllowBlur = false;
 
         /// <summary>
@@ -457,10 +457,10 @@ namespace Frost_Controls
         /// <param name="AllowBlur">Specify that application will screenshot the background for the blur effect.</param>
         public bool ShowDialogue(Form frmParent, Bitmap Background, Color? BackgroundColour, double MaximumOpacity, bool AllowBlur)
         {
-            MaximumOpa = (MaximumOpacity < 0) ? 0 : MaximumOpacity;
+            this.MaximumOpacity = (MaximumOpacity < 0) ? 0 : MaximumOpacity;
             this.frmParent = frmParent;
             this.Background = Background;
-            BackgroundColourx = BackgroundColour;
+            this.BackgroundColour = BackgroundColour;
             this.AllowBlur = AllowBlur;
             // A fresh backdrop for each call, starting at opacity 0 so bg_Shown can fade it in.
             // Without a parent it covers the working area; with one it matches the parent's
@@ -553,9 +553,9 @@ namespace Frost_Controls
 
             // The colour shows where no image is drawn and fills the whole backdrop when
             // Background is null. It is white when none is given.
-            if (BackgroundColourx.HasValue)
+            if (BackgroundColour.HasValue)
             {
-                bg.BackColor = BackgroundColourx.Value;
+                bg.BackColor = BackgroundColour.Value;
             }
             else
             {
@@ -575,7 +575,7 @@ namespace Frost_Controls
         void bg_Closing(object sender, EventArgs e)
         {
             opa_up = false;
-            opa_val = MaximumOpa;
+            opa_val = MaximumOpacity;
             tmr.Start();
             while (tmr.Enabled == true)
             {
@@ -592,19 +592,19 @@ namespace Frost_Controls
         /// Steps opacity by 0.1 toward the maximum opacity or 0, clamps it there and stops the
         /// timer at the end.
         /// </summary>
-        void Tmr_Elapsed(object sender, EventArgs e)
+        void Tmr_Tick(object sender, EventArgs e)
         {
             if (opa_up)
             {
                 opa_val += 0.1;
-                if (opa_val >= MaximumOpa) opa_val = MaximumOpa;
+                if (opa_val >= MaximumOpacity) opa_val = MaximumOpacity;
             }
             else
             {
                 opa_val -= 0.1;
                 if (opa_val <= 0) opa_val = 0;
             }
-            if ((opa_val >= MaximumOpa && opa_up == true) || (opa_val <= 0 && opa_up == false))
+            if ((opa_val >= MaximumOpacity && opa_up == true) || (opa_val <= 0 && opa_up == false))
             {
                 tmr.Stop();
             }
