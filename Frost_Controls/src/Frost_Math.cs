@@ -137,10 +137,9 @@ namespace Frost_Controls
             {
                 if (elementLevel == -1)
                 {
-                    char[] inputSet_Local = inputString.ToCharArray();
-                    Array.Resize<int>(ref permutationValue, inputSet_Local.Length);
-                    numberOfElements = inputSet_Local.Length;
-                    inputSet = inputSet_Local;
+                    inputSet = inputString.ToCharArray();
+                    Array.Resize<int>(ref permutationValue, inputSet.Length);
+                    numberOfElements = inputSet.Length;
                 }
                 elementLevel++;
                 permutationValue.SetValue(elementLevel, k);

@@ -245,10 +245,8 @@ namespace Frost_Controls
         /// </summary>
         private SizeF getStringSize()
         {
-            Bitmap objBitmap = null;
-            Graphics objGraphics = null;
-            objBitmap = new Bitmap(500, 200);
-            objGraphics = Graphics.FromImage(objBitmap);
+            Bitmap objBitmap = new Bitmap(500, 200);
+            Graphics objGraphics = Graphics.FromImage(objBitmap);
             SizeF stringSize = objGraphics.MeasureString(this.Text, this.Font);
             objBitmap.Dispose();
             objGraphics.Dispose();

@@ -66,20 +66,16 @@ namespace restless
             #region Read config
             int interval = 3000;
             int wait = 3000;
-            string tempInterval = interval.ToString();
-            string tempWait = tempInterval;
             string windowState = "normal";
 
             if (File.Exists(configPath))
             {
-                tempInterval = ReadValue("Timer", "interval", configPath, "3000");
                 // If parsing fails, TryParse leaves 0, which the floor below raises to 1000. The
                 // same applies to wait.
-                int.TryParse(tempInterval, out interval);
+                int.TryParse(ReadValue("Timer", "interval", configPath, "3000"), out interval);
                 if (interval < 1000) interval = 1000;
 
-                tempWait = ReadValue("Timer", "wait", configPath, "3000");
-                int.TryParse(tempWait, out wait);
+                int.TryParse(ReadValue("Timer", "wait", configPath, "3000"), out wait);
                 if (wait < 1000) wait = 1000;
 
                 windowState = ReadValue("Window", "state", configPath, "normal");
